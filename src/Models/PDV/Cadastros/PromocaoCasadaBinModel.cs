@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros
+{
+    /// <summary>
+    /// bin
+    /// </summary>
+    public class PromocaoCasadaBinModel
+    {
+        /// <summary>
+        /// promocaocasadaid
+        /// </summary>
+        [JsonProperty("pr1")]
+        public int PromocaoCasadaId { get; set; }
+
+        /// <summary>
+        /// binid
+        /// </summary>
+        [JsonProperty("pr2")]
+        public int BinId { get; set; }
+
+    }
+}

@@ -1,0 +1,53 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros
+{
+    /// <summary>
+    /// promocaodescontoitem
+    /// </summary>
+    public class PromocaoDescontoItemModel
+    {
+        /// <summary>
+        /// promocaodescontoid
+        /// </summary>
+        [JsonProperty("pr1")]
+        public int PromocaoDescontoId { get; set; }
+
+        /// <summary>
+        /// produtoid
+        /// </summary>
+        [JsonProperty("pr2")]
+        public int ProdutoId { get; set; }
+
+        /// <summary>
+        /// unidadeid
+        /// </summary>
+        [JsonProperty("pr3")]
+        public string UnidadeId { get; set; }
+
+        /// <summary>
+        /// promocaodescontoitemid
+        /// </summary>
+        [JsonProperty("pr4")]
+        public int PromocaoDescontoItemId { get; set; }
+
+        /// <summary>
+        /// promocaodescontoreferenciaid
+        /// </summary>
+        [JsonProperty("pr5")]
+        public string PromocaoDescontoReferenciaId { get; set; }
+
+        /// <summary>
+        /// promocaodescontoreferenciatitulo
+        /// </summary>
+        [JsonProperty("pr6")]
+        public string PromocaoDescontoReferenciaTitulo { get; set; }
+
+        /// <summary>
+        /// promocaodescontoitemtipo
+        /// </summary>
+        [JsonProperty("pr7")]
+        public short PromocaoDescontoItemTipo { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros
+{
+    /// <summary>
+    /// teclado
+    /// </summary>
+    [DataContract(Name = "teclado")]
+    public class TecladoModel
+    {
+
+        /// <summary>
+        /// tecladoid
+        /// </summary>
+        [JsonProperty("pr1")]
+        public int? TecladoId { get; set; }
+
+        /// <summary>
+        /// descricao
+        /// </summary>
+        [JsonProperty("pr2")]
+        public string Descricao { get; set; }
+
+        /// <summary>
+        /// inativo
+        /// </summary>
+        [JsonProperty("pr3")]
+        public short? Inativo { get; set; }
+    }
+}

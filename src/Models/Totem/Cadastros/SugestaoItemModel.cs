@@ -1,0 +1,30 @@
+using Newtonsoft.Json;
+using System.Runtime.Serialization;
+
+namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Totem.Cadastros
+{
+    /// <summary>
+    /// Nome da tabela: sugestaoitem
+    /// </summary>
+    [DataContract (Name = "sugestaoitem")]
+    public class SugestaoItemModel
+    {
+        /// <summary>
+        /// Nome da coluna: sugestaoid
+        /// </summary>
+        [JsonProperty("pr1")]
+        public int SugestaoId { get; set; }
+
+        /// <summary>
+        /// Nome da coluna: produtoid
+        /// </summary>
+        [JsonProperty("pr2")]
+        public int ProdutoId { get; set; }
+
+        /// <summary>
+        /// Nome da coluna: unidadeid
+        /// </summary>
+        [JsonProperty("pr3")]
+        public string UnidadeId { get; set; }
+    }
+}

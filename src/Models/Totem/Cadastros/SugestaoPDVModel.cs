@@ -1,0 +1,30 @@
+using Newtonsoft.Json;
+using System.Runtime.Serialization;
+
+namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Totem.Cadastros
+{
+    /// <summary>
+    /// Nome da tabela: sugestaopdv
+    /// </summary>
+    [DataContract (Name = "sugestaopdv")]
+    public class SugestaoPDVModel
+    {
+        /// <summary>
+        /// Nome da coluna: sugestaoid
+        /// </summary>
+        [JsonProperty("pr1")]
+        public int SugestaoId { get; set; }
+
+        /// <summary>
+        /// Nome da coluna: empresaid
+        /// </summary>
+        [JsonProperty("pr2")]
+        public int EmpresaId { get; set; }
+
+        /// <summary>
+        /// Nome da coluna: pdvid
+        /// </summary>
+        [JsonProperty("pr3")]
+        public int PDVId { get; set; }
+    }
+}

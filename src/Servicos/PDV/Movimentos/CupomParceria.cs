@@ -1,0 +1,186 @@
+namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Movimentos
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Globalization;
+    using System.IO;
+    using System.Text;
+    using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.PDV.Movimentos;
+    using WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Bases;
+
+    /// <summary>
+    /// Classe de montagem das informações de pacote de Cupom
+    /// </summary>
+    public class CupomParceria : JsonConverter, ICupomParceria, IDisposable
+    {
+        /// <summary>
+        /// Propriedade com a sigla da aplicação
+        /// </summary>
+        [JsonProperty("appsigla")]
+        public string AppSigla { get; set; }
+
+        /// <summary>
+        /// Propriedade com o nome completo da aplicação
+        /// </summary>
+        [JsonProperty("appnome")]
+        public string AppNome { get; set; }
+
+        /// <summary>
+        /// Propriedade com a versão da aplicação
+        /// </summary>
+        [JsonProperty("appversao")]
+        public string AppVersao { get; set; }
+
+        /// <summary>
+        /// Propriedade com o pacote PDV de Movimento de Cupom
+        /// </summary>
+        [JsonProperty("pacote")]
+        public CupomBaseModel Pacote { get; set; }
+
+        /// <summary>
+        /// Desabilitar a leitura do conversor de JSON
+        /// </summary>
+        [JsonIgnore]
+        public override bool CanRead => false;
+
+        /// <summary>
+        /// Habilitar a escrita do conversor de JSON
+        /// </summary>
+        [JsonIgnore]
+        public override bool CanWrite => true;
+
+        /// <summary>
+        /// Método boleano para saber se o objeto pode ser convertido ou não
+        /// </summary>
+        /// <param name="objectType">Tipo do objeto tentando converter</param>
+        /// <returns>Resultado boleano</returns>
+        public override bool CanConvert(Type objectType)
+        {
+            // Only decimal is claimed by this converter. Other types use the default serializer
+            // behaviour.
+            return objectType == typeof(decimal);
+        }
+
+        /// <summary>
+        /// Método para escrever JSON com conversor
+        /// </summary>
+        /// <param name="writer">Objeto escritor de JSON</param>
+        /// <param name="value">Valor de objeto para escrever</param>
+        /// <param name="serializer">Objeto seria do objeto a converter</param>
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+        {
+            // The value is written raw with two decimals in the invariant culture. For example,
+            // 19.9m becomes 19.90 and 2.005m becomes 2.01.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
+        }
+
+        /// <summary>
+        /// Método para ler JSON com conversor (leitura não suportada)
+        /// </summary>
+        /// <param name="reader">Objeto leitor de JSON</param>
+        /// <param name="objectType">Tipo do objeto</param>
+        /// <param name="existingValue">Valor existente do JSON</param>
+        /// <param name="serializer">Objeto serializador de JSON</param>
+        /// <returns>Retorno objeto com a leitura solicitada</returns>
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            // CanRead is false, so deserialization does not call this method.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Método para converter modelo base do Cupom para JSON e salvar em arquivo
+        /// </summary>
+        /// <param name="pathArquivo">Caminho completo arquivo com nome do arquivo e extensão</param>
+        /// <param name="appSigla">Sigla do sistema Backoffice executado no safe os
+        /// Exemplos: PDV8 ou PDV7</param>
+        /// <param name="appNome">Nome do sistema executado no safe os
+        /// Exemplos: PDV Server 8 ou PDV Server 7</param>
+        /// <param name="appVersao">Versão do sistema executado no safe os
+        /// Exemplos 8.0.0.0 ou 7.0.0.0</param>
+        /// <param name="pacoteModel">Modelo do pacote de Movimento de Cupom a ser convertido
+        /// para JSON</param>
+        public void SalvarJSON(
+            string pathArquivo,
+            string appSigla,
+            string appNome,
+            string appVersao,
+            CupomBaseModel pacoteModel)
+        {
+            // Atribui valores nas propriedades da classe de Movimento de Cupom
+            this.AppSigla = appSigla;
+            // These values are stored on this instance and replace those of any previous call.
+            // This package has no complete-load flag.
+            this.AppNome = appNome;
+            this.AppVersao = appVersao;
+            this.Pacote = pacoteModel;
+
+            // Null values are written as explicit nulls, so the key set stays fixed.
+            JsonSerializer jsonSer = new JsonSerializer { NullValueHandling = NullValueHandling.Include };
+            // The file is created or overwritten. The JSON is flushed before the stream closes
+            // because the writers are disposed in reverse order.
+            using (StreamWriter sw = new StreamWriter(pathArquivo))
+            using (JsonWriter writer = new JsonTextWriter(sw))
+            {
+                jsonSer.Serialize(writer, this);
+            }
+        }
+
+        /// <summary>
+        /// Método para converter modelo base de Cupom para JSON e gerar string em memória
+        /// </summary>
+        /// <param name="appSigla">Sigla do sistema Backoffice executado no safe os
+        /// Exemplos: PDV8 ou PDV7</param>
+        /// <param name="appNome">Nome do sistema executado no safe os
+        /// Exemplos: PDV Server 8 ou PDV Server 7</param>
+        /// <param name="appVersao">Versão do sistema executado no safe os
+        /// Exemplos 8.0.0.0 ou 7.0.0.0</param>
+        /// <param name="pacoteModel">Modelo do pacote de Movimento de Cupom a ser convertido
+        /// para JSON</param>
+        /// <returns>String com o modelo convertido de movimento de Cupom</returns>
+        public string GerarJSON(
+            string appSigla,
+            string appNome,
+            string appVersao,
+            CupomBaseModel pacoteModel)
+        {
+            // Atribui valores nas propriedades da classe de Movimento de Cupom
+            this.AppSigla = appSigla;
+            this.AppNome = appNome;
+            this.AppVersao = appVersao;
+            this.Pacote = pacoteModel;
+
+            // Null fields are written as null, not left out.
+            JsonSerializer jsonSer = new JsonSerializer { NullValueHandling = NullValueHandling.Include };
+
+            StringBuilder sb = new StringBuilder();
+            StringWriter sw = new StringWriter(sb);
+            using (JsonWriter writer = new JsonTextWriter(sw))
+            {
+                jsonSer.Serialize(writer, this);
+            }
+            // Read only after the JSON writer block has closed, so the whole document is in the
+            // builder.
+            string retorno = sb.ToString();
+            sw.Dispose();
+
+            return retorno;
+        }
+
+        /// <summary>
+        /// Método para converter JSON para classe de Movimento de Cupom
+        /// </summary>
+        /// <param name="json">Modelo de Movimento de Cupom para converter</param>
+        /// <returns>Modelo com a classe de Movimento de Cupom convertido pelo
+        /// método ObterJSON</returns>
+        public CupomParceria ObterJSON(string json) => JsonConvert
+            .DeserializeObject<CupomParceria>(json);
+
+        /// <summary>
+        /// Método para descarte do objeto
+        /// </summary>
+        public void Dispose()
+        {
+        }
+    }
+}
