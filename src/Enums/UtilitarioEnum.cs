@@ -86,7 +86,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Enums
             [System.ComponentModel.Description("{0}.AberturaCloud{1}{2}.{3}")]
             AberturaCloud = 27,
             /// <summary>
-            /// ProdutoBalanca is 28 here but 24 in CargaCategoriaEnum. Casting between the two
+            /// ProdutoBalanca is 28 here but 24 in CategoriaCargaEnum. Casting between the two
             /// enums by number maps it to the wrong category.
             /// </summary>
             [System.ComponentModel.Description("{0}.ProdutoBalanca{1}.{2}")]
@@ -99,7 +99,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Enums
         /// Load categories shown to the user. Values 0 to 21 match CargaCategoriaArquivoEnum. After
         /// that the numbers diverge, because there are no Cloud entries here.
         /// </summary>
-        public enum CargaCategoriaEnum
+        public enum CategoriaCargaEnum
         {
             [System.ComponentModel.Description("Produto (Informações do Produto, Promoções de Estoque e Classificação Mercadológica)")]
             Produto = 0,
@@ -116,7 +116,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Enums
             [System.ComponentModel.Description("Movimentadores e Limites")]
             Movimentador = 6,
             [System.ComponentModel.Description("Lista de Exibição(Açougue, Padaria e Outros)")]
-            ListadeExibicao = 7,
+            ListaExibicao = 7,
             [System.ComponentModel.Description("Receitas")]
             Receita = 8,
             [System.ComponentModel.Description("Sugestões")]

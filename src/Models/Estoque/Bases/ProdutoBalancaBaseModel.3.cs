@@ -4,12 +4,7 @@ using System;
 using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
-using WelleNix.Parceria.WApp.PDV.Interna.Models.Fiscal.Metodos;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
-using WelleNix.Parceria.WApp.PDV.Interna.Objetos.Controller.Estoque;
-using WelleNix.Parceria.WApp.PDV.Interna.Objetos.Controller.Fiscal;
-using WelleNix.Parceria.WApp.PDV.Interna.Objetos.Controller.Geral;
-using WelleNix.Parceria.WApp.PDV.Interna.Objetos.Controller.Geral.Metodos;
 using System.Text.RegularExpressions;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 {
-    [DataContract(Name = "produtobalancabase")]
     public partial class ProdutoBalancaBaseModel
     {
         #region Construtores

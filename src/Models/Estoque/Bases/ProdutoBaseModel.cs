@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using WelleNix.Ferramentas.Enums;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Validacao;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Financeiro.Cadastros;

@@ -4,11 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using WelleNix.Ferramentas.Enums;
 using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.ConsultaPrecoEnum.ConsultaPrecoDestinoTipoEnum;
+using EnumTipoConsultaPreco = WelleNix.Parceria.WApp.PDV.Interna.Enums.ConsultaPrecoEnum.ConsultaPrecoTipoEnum;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 {
@@ -35,9 +36,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         /// </summary>
         public void ExportarConsultaPrecoLocal()
         {
-            // A setting with destination Ambos is exported here and again by the remote export,
+            // A setting with destination LocalRemoto is exported here and again by the remote export,
             // each time to its own folder.
-            foreach (var item in ConsultaPrecoEmpresas.Where(p => p.TipoDestino == Convert.ToInt32(EnumTipoDestino.Local) || p.TipoDestino == Convert.ToInt32(EnumTipoDestino.Ambos)))
+            foreach (var item in ConsultaPrecoEmpresas.Where(p => p.TipoDestino == Convert.ToInt32(EnumTipoDestino.Local) || p.TipoDestino == Convert.ToInt32(EnumTipoDestino.LocalRemoto)))
             {
                 if (item.TipoConsultaPreco == Convert.ToInt32(EnumTipoConsultaPreco.Gertec))
                 {
@@ -58,7 +59,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         {
             // Only settings aimed at the remote folder or at both are written here; local-only
             // settings are left to the local export.
-            foreach (var item in ConsultaPrecoEmpresas.Where(p => p.TipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) || p.TipoDestino == Convert.ToInt32(EnumTipoDestino.Ambos)))
+            foreach (var item in ConsultaPrecoEmpresas.Where(p => p.TipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) || p.TipoDestino == Convert.ToInt32(EnumTipoDestino.LocalRemoto)))
             {
                 if (item.TipoConsultaPreco == Convert.ToInt32(EnumTipoConsultaPreco.Gertec))
                 {

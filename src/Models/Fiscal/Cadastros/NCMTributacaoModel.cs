@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Runtime.Serialization;
-using WelleNix.Ferramentas;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Fiscal.Cadastros
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using WelleNix.Ferramentas;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Fiscal.Cadastros
 {

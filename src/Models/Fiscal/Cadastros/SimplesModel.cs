@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-using WelleNix.Ferramentas;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Fiscal.Cadastros
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using static WelleNix.Ferramentas.Enums.FerramentasWebEnums;
 using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Movimentador.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros;

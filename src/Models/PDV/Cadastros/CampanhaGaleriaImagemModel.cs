@@ -4,7 +4,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros
     using System.Runtime.Serialization;
     using WelleNix.Ferramentas.Extensoes;
     using System.Net.Http;
-    using WelleNix.Ferramentas.Enums;
     using System.ComponentModel.DataAnnotations;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using WelleNix.Ferramentas.Enums;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros
 {

@@ -5,7 +5,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Movimentos
     using System.Runtime.Serialization;
     using WelleNix.Ferramentas.Extensoes;
     using System.Net.Http;
-    using WelleNix.Ferramentas.Enums;
     using System.ComponentModel.DataAnnotations;
 
     /// <summary>
