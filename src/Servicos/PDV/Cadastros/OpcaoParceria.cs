@@ -1,0 +1,205 @@
+namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Cadastros
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Globalization;
+    using System.IO;
+    using System.Text;
+    using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.PDV.Cadastros;
+    using WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Bases;
+
+    /// <summary>
+    /// Classe de montagem das informações de pacote de Opção
+    /// </summary>
+    public class OpcaoParceria : JsonConverter, IOpcaoParceria, IDisposable
+    {
+        /// <summary>
+        /// Propriedade com a sigla da aplicação
+        /// </summary>
+        [JsonProperty("appsigla")]
+        public string AppSigla { get; set; }
+
+        /// <summary>
+        /// Propriedade com o nome completo da aplicação
+        /// </summary>
+        [JsonProperty("appnome")]
+        public string AppNome { get; set; }
+
+        /// <summary>
+        /// Propriedade com a versão da aplicação
+        /// </summary>
+        [JsonProperty("appversao")]
+        public string AppVersao { get; set; }
+
+        /// <summary>
+        /// Propriedade para definir se o pacote é de carga completa
+        /// </summary>
+        [JsonProperty("pacotecompleto")]
+        public short PacoteCompleto { get; set; }
+
+        /// <summary>
+        /// Propriedade com o pacote PDV de Cadastro de Opção
+        /// </summary>
+        [JsonProperty("pacote")]
+        public OpcaoBaseModel Pacote { get; set; }
+
+        /// <summary>
+        /// Desabilitar a leitura do conversor de JSON
+        /// </summary>
+        [JsonIgnore]
+        public override bool CanRead => false;
+
+        /// <summary>
+        /// Habilitar a escrita do conversor de JSON
+        /// </summary>
+        [JsonIgnore]
+        public override bool CanWrite => true;
+
+        /// <summary>
+        /// Método boleano para saber se o objeto pode ser convertido ou não
+        /// </summary>
+        /// <param name="objectType">Tipo do objeto tentando converter</param>
+        /// <returns>Resultado boleano</returns>
+        public override bool CanConvert(Type objectType)
+        {
+            // Only decimal values are claimed by this converter. Other types use the default
+            // serializer behaviour.
+            return objectType == typeof(decimal);
+        }
+
+        /// <summary>
+        /// Método para escrever JSON com conversor
+        /// </summary>
+        /// <param name="writer">Objeto escritor de JSON</param>
+        /// <param name="value">Valor de objeto para escrever</param>
+        /// <param name="serializer">Objeto seria do objeto a converter</param>
+        public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+        {
+            // The value is written raw with two decimals and a dot separator, independent of
+            // culture. For example, 10m becomes 10.00 and 4.567m becomes 4.57.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
+        }
+
+        /// <summary>
+        /// Método para ler JSON com conversor (leitura não suportada)
+        /// </summary>
+        /// <param name="reader">Objeto leitor de JSON</param>
+        /// <param name="objectType">Tipo do objeto</param>
+        /// <param name="existingValue">Valor existente do JSON</param>
+        /// <param name="serializer">Objeto serializador de JSON</param>
+        /// <returns>Retorno objeto com a leitura solicitada</returns>
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            // CanRead is false, so Newtonsoft.Json does not call this during deserialization.
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Método para converter modelo base de PDV Server para JSON e salvar em arquivo
+        /// </summary>
+        /// <param name="pathArquivo">Caminho completo arquivo com nome do arquivo e extensão</param>
+        /// <param name="appSigla">Sigla do sistema Backoffice executado no safe os
+        /// Exemplos: PDV8 ou PDV7</param>
+        /// <param name="appNome">Nome do sistema executado no safe os
+        /// Exemplos: PDV Server 8 ou PDV Server 7</param>
+        /// <param name="appVersao">Versão do sistema executado no safe os
+        /// Exemplos 8.0.0.0 ou 7.0.0.0</param>
+        /// <param name="pacoteCompleto">Booleano para informar se o pacote é completo.
+        /// Exemplo: True (S), "S", "Sim", "True", "s", "sim", "S", 1, 01 ou False (N), "N",
+        ///     "Não", "Nao", "False", "n", "NAO", "nao", "NÃO", "não", 0, 00</param>
+        /// <param name="pacoteModel">Modelo do pacote de Cadastro de Opção a ser
+        /// convertido para JSON</param>
+        public void SalvarJSON(
+            string pathArquivo,
+            string appSigla,
+            string appNome,
+            string appVersao,
+            bool pacoteCompleto,
+            OpcaoBaseModel pacoteModel)
+        {
+            // Atribui valores nas propriedades da classe de Cadastro de Opção
+            this.AppSigla = appSigla;
+            // These values are stored on this instance and replace those of any earlier call, so
+            // the instance holds one package at a time.
+            this.AppNome = appNome;
+            this.AppVersao = appVersao;
+            // Convert.ToInt16 maps true to 1 and false to 0. The JSON therefore carries a number,
+            // not a boolean.
+            this.PacoteCompleto = Convert.ToInt16(pacoteCompleto);
+            this.Pacote = pacoteModel;
+
+            // Null properties are still written as null, so "pacote" is always present.
+            JsonSerializer jsonSer = new JsonSerializer { NullValueHandling = NullValueHandling.Include };
+            // The file is created or overwritten, and an invalid path throws here. The writers
+            // close in reverse order so the JSON is flushed first.
+            using (StreamWriter sw = new StreamWriter(pathArquivo))
+            using (JsonWriter writer = new JsonTextWriter(sw))
+            {
+                jsonSer.Serialize(writer, this);
+            }
+        }
+
+        /// <summary>
+        /// Método para converter modelo base de PDV Server para JSON e gerar string em memória
+        /// </summary>
+        /// <param name="appSigla">Sigla do sistema Backoffice executado no safe os
+        /// Exemplos: PDV8 ou PDV7</param>
+        /// <param name="appNome">Nome do sistema executado no safe os
+        /// Exemplos: PDV Server 8 ou PDV Server 7</param>
+        /// <param name="appVersao">Versão do sistema executado no safe os
+        /// Exemplos 8.0.0.0 ou 7.0.0.0</param>
+        /// <param name="pacoteCompleto">Booleano para informar se o pacote é completo.
+        /// Exemplo: True (S), "S", "Sim", "True", "s", "sim", "S", 1, 01 ou False (N), "N",
+        ///     "Não", "Nao", "False", "n", "NAO", "nao", "NÃO", "não", 0, 00</param>
+        /// <param name="pacoteModel">Modelo do pacote de Cadastro de Opção a ser
+        /// convertido para JSON</param>
+        /// <returns>String com o modelo convertido do Opção do Backoffice</returns>
+        public string GerarJSON(
+            string appSigla,
+            string appNome,
+            string appVersao,
+            bool pacoteCompleto,
+            OpcaoBaseModel pacoteModel)
+        {
+            // Atribui valores nas propriedades da classe de Cadastro de Opção
+            this.AppSigla = appSigla;
+            this.AppNome = appNome;
+            this.AppVersao = appVersao;
+            // The flag goes out as 1 for true and 0 for false.
+            this.PacoteCompleto = Convert.ToInt16(pacoteCompleto);
+            this.Pacote = pacoteModel;
+
+            // Null fields are written as null, not dropped.
+            JsonSerializer jsonSer = new JsonSerializer { NullValueHandling = NullValueHandling.Include };
+
+            StringBuilder sb = new StringBuilder();
+            StringWriter sw = new StringWriter(sb);
+            using (JsonWriter writer = new JsonTextWriter(sw))
+            {
+                jsonSer.Serialize(writer, this);
+            }
+            // The builder is read only after the JSON writer block has closed and flushed.
+            string retorno = sb.ToString();
+            sw.Dispose();
+
+            return retorno;
+        }
+
+        /// <summary>
+        /// Método para converter JSON para classe de Cadastro de Opção do Backoffice
+        /// </summary>
+        /// <param name="json">JSON do pacote de Cadastro de Opção
+        /// do Backoffice para converter</param>
+        /// <returns>Modelo com a classe de Cadastro de Opção
+        /// convertido pelo método ObterJSON</returns>
+        public OpcaoParceria ObterJSON(string json) => JsonConvert
+            .DeserializeObject<OpcaoParceria>(json);
+
+        /// <summary>
+        /// Método para descarte do objeto
+        /// </summary>
+        public void Dispose()
+        {
+        }
+    }
+}
