@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+using System.Runtime.Serialization;
+
+namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Movimentador.Cadastros
+{
+    /// <summary>
+    /// Store-credit limit of a customer.
+    /// </summary>
+    [DataContract(Name = "limitecreditotipocrediario")]
+    public class LimiteCreditoTipoCrediarioModel
+    {
+        [JsonProperty("pr1")]
+        public int MovimentadorId { get; set; }
+
+        [JsonProperty("pr2")]
+        public decimal Valor { get; set; }
+    }
+}
