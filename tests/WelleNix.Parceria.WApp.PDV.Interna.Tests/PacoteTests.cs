@@ -6,10 +6,13 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
+using WelleNix.Parceria.WApp.PDV.Interna.Models.Financeiro.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Fiscal.Bases;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Fiscal.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Base;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using WelleNix.Parceria.WApp.PDV.Interna.Models.Movimentador.Bases;
+using WelleNix.Parceria.WApp.PDV.Interna.Models.Movimentador.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Bases;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Movimentos;
@@ -22,6 +25,7 @@ using WelleNix.Parceria.WApp.PDV.Interna.Models.Utilitario.Consultas;
 using WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Servicos.Fiscal.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros;
+using WelleNix.Parceria.WApp.PDV.Interna.Servicos.Movimentador.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Movimentos;
 using WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos;
@@ -69,6 +73,41 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
             yield return new object[] { new FluxoParceria(), new FluxoBaseModel { Fluxos = Fluxos() }, true };
             yield return new object[] { new PessoaConsultaApiParceria(), new PessoaConsultaApiBaseModel { AppSigla = "PDV8", PessoaId = 9, PessoaNome = "Ana", CNPJ = "12345678000190" }, false };
             yield return new object[] { new ListaPessoaConsultaApiParceria(), new ListaPessoaConsultaApiBaseModel { AppSigla = "PDV8", PacoteCompleto = 1, Pessoas = new List<PessoaApiModel> { new PessoaApiModel { PessoaId = 9, Nome = "Ana", DataCadastro = Data } } }, false };
+            yield return new object[] { new PDVParceria(), new PDVBaseModel { PDV = new PDVModel { PDVId = 2, Descricao = "Caixa 2" }, LimiteCreditos = new List<LimiteCreditoModel> { new LimiteCreditoModel { MovimentadorId = 7, LimiteCreditoTipo = 1, Valor = 300.5m } } }, true };
+            yield return new object[] { new OperadorParceria(), new OperadorBaseModel { Operadores = new List<OperadorModel> { new OperadorModel { MovimentadorId = 7, NomeReduzido = "Ana", Desconto = 5.5m, OperadorReferencia = 1 } } }, false };
+            yield return new object[]
+            {
+                new MovimentadorParceria(),
+                new MovimentadorBaseModel
+                {
+                    Movimentadores = new List<MovimentadorModel> { new MovimentadorModel { MovimentadorId = 7, Nome = "Ana", TipoPessoa = 1, DataCadastro = Data } },
+                    MovimentadorEnderecos = new List<MovimentadorEnderecoModel> { new MovimentadorEnderecoModel { MovimentadorId = 7, EnderecoId = 1, Logradouro = "Rua A", CEP = "01001000", UFId = "SP", CidadeId = 3550308 } },
+                    LimiteCreditos = new List<LimiteCreditoModel> { new LimiteCreditoModel { MovimentadorId = 7, LimiteCreditoTipo = 1, Valor = 1500.5m } }
+                },
+                true
+            };
+            yield return new object[]
+            {
+                new FinalizadoraParceria(),
+                new FinalizadoraBaseModel
+                {
+                    FormaPagamentos = new List<FormaPagamentoModel> { new FormaPagamentoModel { FormaPagamentoId = 2, Descricao = "Crediário" } },
+                    CondicaoPagamentos = new List<CondicaoPagamentoModel> { new CondicaoPagamentoModel { CondicaoPagamentoId = 5, Descricao = "30/60" } },
+                    CondicaoPagamentoParcelas = new List<CondicaoPagamentoParcelaModel> { new CondicaoPagamentoParcelaModel { CondicaoPagamentoId = 5, ParcelaId = 1, Dias = 30, Percentual = 50.25m } }
+                },
+                false
+            };
+            yield return new object[]
+            {
+                new TabelaPrecoParceria(),
+                new TabelaPrecoBaseModel
+                {
+                    TabelaPrecos = new List<TabelaPrecoModel> { new TabelaPrecoModel { TabelaPrecoId = 4, Descricao = "Atacado", DataCadastro = Data, DataVencimento = Data.AddMonths(6) } },
+                    TabelaPrecoItens = new List<TabelaPrecoItemModel> { new TabelaPrecoItemModel { EmpresaId = 1, TabelaPrecoId = 4, ProdutoId = 10, UnidadeId = "UN", Preco = 9.9m } },
+                    ClienteTabelaPrecos = new List<ClienteTabelaPrecoModel> { new ClienteTabelaPrecoModel { EmpresaId = 1, MovimentadorId = 7, TabelaPrecoId = 4 } }
+                },
+                true
+            };
             yield return new object[] { new EnderecoDocumentoEletronicoParceria(), new EnderecoDocumentoEletronicoBaseModel { EnderecoDocumentoEletronicos = new List<EnderecoDocumentoEletronicoModel> { new EnderecoDocumentoEletronicoModel { EnderecoDocumentoEletronicoId = "NFCe", Descricao = "Autorização" } } }, true };
         }
 

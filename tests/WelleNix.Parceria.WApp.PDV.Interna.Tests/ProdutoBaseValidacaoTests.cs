@@ -74,6 +74,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
         {
             yield return new object[] { new ListaRapidaBaseModel() };
             yield return new object[] { new PromocaoPDVBaseModel() };
+            yield return new object[] { new TabelaPrecoBaseModel() };
         }
 
         [Theory]
