@@ -14,13 +14,23 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         #region Métodos
 
         /// <summary>
+        /// Writes the Toledo MGV 4, 5 and 6 files: the same files as ExportaBalancaToledoMGVModelo2,
+        /// except that each nutrition record ends before its "|" part, which only MGV 7 reads.
+        /// </summary>
+        private void ExportaBalancaToledoMGVModelo1(BalancaEmpresaModel balancaEmpresaModel, int tipoDestino)
+        {
+            ExportaBalancaToledoMGVModelo2(balancaEmpresaModel, tipoDestino, false);
+        }
+
+        /// <summary>
         /// Writes the scale import files for the product catalogue into one folder. The product,
         /// storage and extra-information files are always written, while the department and
         /// nutrition table files are written only when their export flags equal 1. Every record is
         /// one fixed-width text line, so each field's width and position must stay exactly as built
-        /// here. A field that grows or shrinks shifts every field after it.
+        /// here. A field that grows or shrinks shifts every field after it. With
+        /// tabelaNutricionalCompleta false, each nutrition record stops before its "|" part.
         /// </summary>
-        private void ExportaBalancaToledoMGVModelo2(BalancaEmpresaModel balancaEmpresaModel, int tipoDestino)
+        private void ExportaBalancaToledoMGVModelo2(BalancaEmpresaModel balancaEmpresaModel, int tipoDestino, bool tabelaNutricionalCompleta = true)
         {
 
             // A tipoDestino of 1 selects the remote folder, and any other value selects the local
@@ -29,17 +39,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
             // The second StreamWriter argument is false, so each export replaces the file's
             // contents instead of appending to it. Encoding.Default follows the runtime and the
-            // machine, so the bytes written for accented text depend on where this runs. The
-            // folder and the file name are joined with a backslash before being passed to
-            // Path.Combine.
-            StreamWriter produtoStreamWriter = new StreamWriter(Path.Combine(destinoPasta + "\\" + BalancaConstante.Toledo_Arquivo_Produto), false, System.Text.Encoding.Default);
+            // machine, so the bytes written for accented text depend on where this runs.
+            StreamWriter produtoStreamWriter = new StreamWriter(Path.Combine(destinoPasta, BalancaConstante.Toledo_Arquivo_Produto), false, System.Text.Encoding.Default);
             StreamWriter setorStreamWriter = null;
 
             // The storage and extra-information files are created even when no product produces a
             // line for them. In that case they are left empty, which clears any data from a
             // previous export.
-            StreamWriter conservacaoStreamWriter = new StreamWriter(Path.Combine(destinoPasta + "\\" + BalancaConstante.Toledo_Arquivo_Conservacao), false, System.Text.Encoding.Default);
-            StreamWriter informacoesStreamWriter = new StreamWriter(Path.Combine(destinoPasta + "\\" + BalancaConstante.Toledo_Arquivo_Informacoes), false, System.Text.Encoding.Default);
+            StreamWriter conservacaoStreamWriter = new StreamWriter(Path.Combine(destinoPasta, BalancaConstante.Toledo_Arquivo_Conservacao), false, System.Text.Encoding.Default);
+            StreamWriter informacoesStreamWriter = new StreamWriter(Path.Combine(destinoPasta, BalancaConstante.Toledo_Arquivo_Informacoes), false, System.Text.Encoding.Default);
 
             StreamWriter tabelaNutricionalStreamWriter = null;
 
@@ -48,14 +56,14 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
             // made in all of those places.
             if (balancaEmpresaModel.ExportarTabelaNutricional == 1)
             {
-                tabelaNutricionalStreamWriter = new StreamWriter(Path.Combine(destinoPasta + "\\" + BalancaConstante.Toledo_Arquivo_Tabela_Nutricional), false, System.Text.Encoding.Default);
+                tabelaNutricionalStreamWriter = new StreamWriter(Path.Combine(destinoPasta, BalancaConstante.Toledo_Arquivo_Tabela_Nutricional), false, System.Text.Encoding.Default);
             }
 
             // This writer exists only when ExportarDepartamento is 1. The department loop and the
             // Close that use it are guarded by the same flag.
             if (balancaEmpresaModel.ExportarDepartamento == 1)
             {
-                setorStreamWriter = new StreamWriter(Path.Combine(destinoPasta + "\\" + BalancaConstante.Toledo_Arquivo_Setor), false, System.Text.Encoding.Default);
+                setorStreamWriter = new StreamWriter(Path.Combine(destinoPasta, BalancaConstante.Toledo_Arquivo_Setor), false, System.Text.Encoding.Default);
             }
 
             string line;
@@ -173,7 +181,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 }
                 else
                 {
-                    line += ("0").AddZerosLeft(6);
+                    line += (itemProduto.Fabricante.Trim() != string.Empty) ? itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6) : ("0").AddZerosLeft(6);
                 }
 
                 // A fixed 3-digit zero field.
@@ -192,8 +200,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 }
 
                 // This single digit is 1 when the perishable entry has a positive shelf life, and
-                // 0 otherwise. It is appended only for perishable products, so a non-perishable
-                // product's record is one character shorter from here to the end of the line.
+                // 0 otherwise, a non-perishable product included.
                 if (this.ProdutoPereciveis.Any(p => p.ProdutoId == itemProduto.ProdutoId))
                 {
                     var itemProdutoPerecivel = this.ProdutoPereciveis.Where(p => p.ProdutoId == itemProduto.ProdutoId).FirstOrDefault();
@@ -206,6 +213,10 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                     {
                         line += Convert.ToString(0);
                     }
+                }
+                else
+                {
+                    line += Convert.ToString(0);
                 }
 
 
@@ -270,17 +281,16 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                         }
 
                         // The third text slot uses the product's company detail. It is filled only
-                        // when that detail has a RegistroTipo, and it is built with the same
-                        // format string as the temperature line, taking RegistroTipo and
-                        // RegistroNumero as its two values. Without a company detail, the slot
-                        // stays 56 spaces.
+                        // when that detail has a RegistroTipo, and it is built with the registration
+                        // format string, taking RegistroTipo and RegistroNumero as its two values.
+                        // Without a company detail, the slot stays 56 spaces.
                         if (this.ProdutoEmpresaDetalhes.Any(p => p.ProdutoId == itemProduto.ProdutoId))
                         {
                             var produtoEmpresaDetalhe = this.ProdutoEmpresaDetalhes.Where(p => p.ProdutoId == itemProduto.ProdutoId).FirstOrDefault();
 
                             if (!string.IsNullOrEmpty(produtoEmpresaDetalhe.RegistroTipo))
                             {
-                                line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoEmpresaDetalhe.RegistroTipo, produtoEmpresaDetalhe.RegistroNumero) + string.Empty.AddSpace(56)).Left(56);
+                                line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Registro, produtoEmpresaDetalhe.RegistroTipo, produtoEmpresaDetalhe.RegistroNumero) + string.Empty.AddSpace(56)).Left(56);
                             }
                             else
                             {
@@ -469,7 +479,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            // In this first set, after options 0 and 1, come options 6, 7, 8, 10
+                            // In this first set, after options 0 and 1, come options 6, 7, 8, 9
                             // and 11, each in 3 digits, and then option 14 in 5 digits. Options 2,
                             // 3, 4 and 5 are not included in this set.
                             if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
@@ -542,9 +552,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 10))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 10).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -632,7 +642,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             line += Convert.ToString(itemTabelaNutricionalBalanca.ToledoPorcaoUnidadeTipo).AddZerosLeft(2); //13
 
                             // After options 0 and 1, this set adds options 2 and 3 in 3 digits
-                            // each. It then repeats options 6, 7, 8, 10 and 11 in 3 digits each,
+                            // each. It then repeats options 6, 7, 8, 9 and 11 in 3 digits each,
                             // and option 14 in 5 digits, using the same zero rules as the first
                             // set.
                             if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
@@ -800,9 +810,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 10))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 10).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -975,7 +985,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
                             }
 
-                            if (unidadeMedidaCount > 1)
+                            if (unidadeMedidaCount == 1)
                             {
                                 line += (1).ToString();
                             }
@@ -995,7 +1005,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             line += "000"; //3
                             line += "000"; //3
 
-                            tabelaNutricionalStreamWriter.WriteLine(line);
+                            tabelaNutricionalStreamWriter.WriteLine(tabelaNutricionalCompleta ? line : line.StringLeftOf('|'));
                         }
                     }
                 }
