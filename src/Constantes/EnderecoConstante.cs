@@ -1,3 +1,5 @@
+using System;
+
 namespace WelleNix.Parceria.WApp.PDV.Interna.Constantes
 {
     /// <summary>
@@ -7,13 +9,14 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Constantes
     public static class EnderecoConstante
     {
         /// <summary>
+        /// The environment variable PDV_ENDERECO_BASE, when set, replaces the address written here.
         /// The trailing slash is needed because the paths are added without a leading slash.
         /// </summary>
         public static string Endereco_Base
         {
             get
             {
-                return "https://pdvgateway.example/";
+                return Environment.GetEnvironmentVariable("PDV_ENDERECO_BASE") ?? "https://pdvgateway.example/";
             }
         }
 

@@ -78,7 +78,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         public RetornoApiModel Adicionar(string token, IdentificacaoApiBaseModel model)
         {
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Identificacao_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -103,7 +102,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         public RetornoApiModel Alterar(string token, IdentificacaoApiBaseModel model)
         {
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Identificacao_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -126,7 +124,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         public RetornoApiModel Excluir(string token, IdentificacaoApiBaseModel model)
         {
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Identificacao_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -153,12 +150,11 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         {
             IdentificacaoApiBaseModel retornoModel = null;
             RetornoApiModel retorno = null;
-            // Format arguments fill placeholders 0 to 2 of the query address, in this order:
-            // person type, document, service type.
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Consulta, tipoPessoa, documentoPessoa, tipoServico));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
+                // Format arguments fill placeholders 0 to 2 of the query address, in this order:
+                // person type, document, service type.
                 var apiRetorno = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Consulta, tipoPessoa, documentoPessoa, tipoServico))).Result;
                 retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;

@@ -76,7 +76,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         public RetornoApiModel Adicionar(string token, IdentificacaoServicoApiBaseModel model)
         {
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Identificacao_Servico_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -101,7 +100,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         public RetornoApiModel Alterar(string token, IdentificacaoServicoApiBaseModel model)
         {
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Identificacao_Servico_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -125,7 +123,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         public RetornoApiModel Excluir(string token, IdentificacaoServicoApiBaseModel model)
         {
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Identificacao_Servico_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -154,7 +151,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         {
             IdentificacaoServicoApiBaseModel retornoModel = null;
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Servico_Consulta, tipoPessoa, documentoPessoa, tipoServico, identificacaoServicoId));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {
@@ -185,7 +181,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         {
             IdentificacaoServicoConsultaApiBaseModel retornoModel = null;
             RetornoApiModel retorno = null;
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Servico_Consultas, tipoPessoa, documentoPessoa, tipoServico));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             try
             {

@@ -25,8 +25,8 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
     public class CargaApiParceria : JsonConverter, ICargaApiParceria, IDisposable
     {
         /// <summary>
-        /// Created in the constructor and released in Dispose. Each call replaces its BaseAddress,
-        /// Authorization header and, for the POST calls, its Timeout.
+        /// Created in the constructor and released in Dispose. Each call replaces its Authorization
+        /// header.
         /// </summary>
         HttpClient httpClient;
 
@@ -41,6 +41,8 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         public CargaApiParceria()
         {
             httpClient = new HttpClient();
+            // Every call allows up to ten minutes.
+            httpClient.Timeout = TimeSpan.FromMinutes(10);
         }
 
         /// <summary>
@@ -80,11 +82,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         {
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Carga_RX_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            // All POST calls allow up to ten minutes. The GET calls do not set a timeout, so they
-            // run with whatever value the client already has.
-            httpClient.Timeout = TimeSpan.FromMinutes(10);
 
             try
             {
@@ -128,9 +126,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         {
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Carga_TX_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            httpClient.Timeout = TimeSpan.FromMinutes(10);
 
             try
             {
@@ -163,9 +159,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         {
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Carga_RX_Alterar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            httpClient.Timeout = TimeSpan.FromMinutes(10);
 
             try
             {
@@ -197,9 +191,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         {
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Carga_TX_Alterar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            httpClient.Timeout = TimeSpan.FromMinutes(10);
 
             try
             {
@@ -231,9 +223,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         {
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Carga_RX_Excluir);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            httpClient.Timeout = TimeSpan.FromMinutes(10);
 
             try
             {
@@ -268,13 +258,10 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Disponivel_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
             {
-                // The URL is built again with the same arguments, so it matches the BaseAddress
-                // set above.
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Disponivel_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal))).Result;
 
                 objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
@@ -308,7 +295,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Disponivel_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -342,7 +328,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Aplicada_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -375,7 +360,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Aplicada_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -409,7 +393,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaConsultaApiBaseModel objCargaConsultaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX, tipoPessoa, documentoPessoa, cargaId));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -444,7 +427,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaConsultaApiBaseModel objCargaConsultaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Proxima, tipoPessoa, documentoPessoa, pdvId, categoria));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -479,7 +461,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
 
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Disponivel_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
         
             try
@@ -512,7 +493,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
         
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Disponivel_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
         
             try
@@ -545,7 +525,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
         
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Aplicada_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
         
             try
@@ -578,7 +557,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaListaApiBaseModel objCargaListaModel = null;
             RetornoApiModel objRetornoModel = null;
         
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Aplicada_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
         
             try
@@ -611,7 +589,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaConsultaApiBaseModel objCargaConsultaModel = null;
             RetornoApiModel objRetornoModel = null;
         
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX, tipoPessoa, documentoPessoa, cargaId));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
         
             try
@@ -644,7 +621,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             CargaConsultaApiBaseModel objCargaConsultaModel = null;
             RetornoApiModel objRetornoModel = null;
         
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Proxima, tipoPessoa, documentoPessoa, pdvId, categoria));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
         
             try

@@ -54,10 +54,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
         {
             RetornoApiModel retorno = null;
 
-            // HttpClient throws InvalidOperationException if BaseAddress is changed after the
-            // first request. A second call on the same instance therefore fails here, before the
-            // try block.
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Pessoa_Adicionar);
             // The header is set on the shared client, so it applies to every later request from
             // this instance.
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
@@ -68,8 +64,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
                 HttpContent httpContent = new StringContent(Arquivo);
                 httpContent.Headers.ContentType = new MediaTypeHeaderValue("application/json");
 
-                // The absolute Uri takes precedence over BaseAddress. Blocking on Result wraps
-                // failures in an AggregateException.
+                // Blocking on Result wraps failures in an AggregateException.
                 HttpResponseMessage responseMessage = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Pessoa_Adicionar), httpContent).Result;
 
                 // The status code is not checked. Any body that parses as RetornoApiModel is
@@ -96,9 +91,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
         {
             RetornoApiModel retorno = null;
 
-            // This sets the same BaseAddress as Adicionar. The request itself goes to the change
-            // address given on the POST.
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Pessoa_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -128,9 +120,6 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
         {
             RetornoApiModel retorno = null;
 
-            // The BaseAddress has the same single-use limit as in Adicionar. The actual target is
-            // the removal address passed to PostAsync.
-            httpClient.BaseAddress = new Uri(EnderecoConstante.Endereco_Pessoa_Adicionar);
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
@@ -161,13 +150,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
             PessoaApiBaseModel retorno = null;
             RetornoApiModel retornoAPI = null;
 
-            // The Endereco_Pessoa_Consulta template takes {0} = person type and {1} = document.
-            // The document is inserted without URL encoding.
-            httpClient.BaseAddress = new Uri(string.Format(EnderecoConstante.Endereco_Pessoa_Consulta, tipoPessoa, documentoPessoa));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
 
             try
             {
+                // The Endereco_Pessoa_Consulta template takes {0} = person type and {1} = document.
+                // The document is inserted without URL encoding.
                 HttpResponseMessage responseMessage = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Pessoa_Consulta, tipoPessoa, documentoPessoa))).Result;
 
                 retornoAPI = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result);
