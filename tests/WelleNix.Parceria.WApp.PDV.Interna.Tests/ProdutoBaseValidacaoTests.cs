@@ -33,7 +33,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
 
         private static string[] Entradas(IList<ProdutoBaseValidacaoModel> validacao)
         {
-            return validacao.Select(v => v.TipoValidacao + "|" + v.Identificador + "|" + v.Descricao.Trim()).OrderBy(v => v).ToArray();
+            return validacao.Select(v => v.TipoValidacao + "|" + v.Identificador + "|" + (v.Descricao ?? "").Trim()).OrderBy(v => v).ToArray();
         }
 
         [Fact]
@@ -68,6 +68,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
                 "Tributação|1006 |NCM - ICMS",
                 "Tributação|1006 |NCM - PIS"
             }, Entradas(produto.Validacao));
+
+            // A unit whose product is not in the list is still recorded, with no description.
+            produto.Produtos.RemoveAt(0);
+            produto.ProdutoBaseValidacao(fiscal, 1, "SP", "SP");
+
+            Assert.Contains("NCM/SH incompleto|1|", Entradas(produto.Validacao));
         }
 
         public static IEnumerable<object[]> PacotesComValidacao()
@@ -94,6 +100,11 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
                 "Tributação|1006 |NCM - PIS",
                 "Tributação|1006 |NCM - Simples"
             }, Entradas((IList<ProdutoBaseValidacaoModel>)pacote.Validacao));
+
+            pacote.Produtos.RemoveAt(0);
+            pacote.ProdutoBaseValidacao((short)0, "SP", "SP");
+
+            Assert.Contains("NCM/SH incompleto|1|", Entradas((IList<ProdutoBaseValidacaoModel>)pacote.Validacao));
         }
     }
 }

@@ -189,12 +189,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                         // Descricao_Informacoes_Manter format.
                         arquivoFilizolaConservacao.WriteLine(string.Format(BalancaConstante.Descricao_Informacoes_Manter, produtoPerecivel.Conservar.Trim()));
                     }
-                    // A temperature line needs both bounds. It is skipped when neither bound is
-                    // above zero, so a range of 0 to 0, or one of only negative values, is never
-                    // written.
+                    // A temperature line needs both bounds. It is skipped when both bounds are
+                    // zero, so a range of 0 to 0 is never written, while a frozen product's
+                    // negative range is.
                     if (produtoPerecivel.TemperaturaMinima.HasValue && produtoPerecivel.TemperaturaMaxima.HasValue)
                     {
-                        if (produtoPerecivel.TemperaturaMinima.Value > 0 || produtoPerecivel.TemperaturaMaxima.Value > 0)
+                        if (produtoPerecivel.TemperaturaMinima.Value != 0 || produtoPerecivel.TemperaturaMaxima.Value != 0)
                         {
                             arquivoFilizolaConservacao.WriteLine(string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoPerecivel.TemperaturaMinima.ToString(), produtoPerecivel.TemperaturaMaxima.ToString()));
                         }

@@ -268,10 +268,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             line2 += string.Empty.AddSpace(56);
                         }
 
-                        // The temperature line is filled only when the minimum temperature is
-                        // above zero. A zero or negative minimum leaves this slot blank, even
-                        // though both temperatures were required to reach this point.
-                        if (produtoPerecivel.TemperaturaMinima > 0)
+                        // The temperature line is filled unless both temperatures are zero, so a
+                        // frozen product's negative range is written too.
+                        if (produtoPerecivel.TemperaturaMinima != 0 || produtoPerecivel.TemperaturaMaxima != 0)
                         {
                             line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoPerecivel.TemperaturaMinima.ToString(), produtoPerecivel.TemperaturaMaxima.ToString()) + string.Empty.AddSpace(56)).Left(56);
                         }

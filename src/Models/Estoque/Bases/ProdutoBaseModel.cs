@@ -171,7 +171,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
             {
                 // The description comes from the first product with the same ProdutoId.
                 var produto = this.Produtos.Where(p => p.ProdutoId == item.ProdutoId).FirstOrDefault();
-                this.Validacao.Add(new ProdutoBaseValidacaoModel { TipoValidacao = "NCM/SH incompleto", Identificador = item.ProdutoId.ToString(), Descricao = produto.Descricao, Observacao = $"O NCM/SH informado no produto/serviço não tem 8 digitos" });
+                this.Validacao.Add(new ProdutoBaseValidacaoModel { TipoValidacao = "NCM/SH incompleto", Identificador = item.ProdutoId.ToString(), Descricao = produto?.Descricao, Observacao = $"O NCM/SH informado no produto/serviço não tem 8 digitos" });
             }
 
             // Distinct NCMId and NCMEx pairs, so a code shared by many units is checked and

@@ -80,7 +80,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         {
             // The file is overwritten on each export (append is false) and written with the
             // platform default encoding, so accented descriptions depend on that code page.
-            var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Gertec_Arquivo)), false, System.Text.Encoding.Default);
+            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Gertec_Arquivo)), false, System.Text.Encoding.Default);
 
             var linha = string.Empty;
 
@@ -120,14 +120,13 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                     arquivo.WriteLine(linha);
                 }
             }
-            // The writer is closed only on the normal path; an exception while building lines
-            // leaves the file open until it is collected.
+            // The using declaration also closes the writer when an exception leaves the method.
             arquivo.Close();
         }
 
         private void ExportaConsultaPrecoSweda(ConsultaPrecoEmpresaModel ConsultaPrecoEmpresaModel, int tipoDestino)
         {
-            var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Sweda_Arquivo)), false, System.Text.Encoding.Default);
+            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Sweda_Arquivo)), false, System.Text.Encoding.Default);
 
             var linha = string.Empty;
 
@@ -173,7 +172,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
         private void ExportaConsultaPrecoElgin(ConsultaPrecoEmpresaModel ConsultaPrecoEmpresaModel, int tipoDestino)
         {
-            var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Elgin_Arquivo)), false, System.Text.Encoding.Default);
+            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Elgin_Arquivo)), false, System.Text.Encoding.Default);
 
             var linha = string.Empty;
 

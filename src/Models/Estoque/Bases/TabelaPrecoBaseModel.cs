@@ -410,7 +410,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 {
                     TipoValidacao = "NCM/SH incompleto",
                     Identificador = item.ProdutoId.ToString(),
-                    Descricao = produto.Descricao,
+                    Descricao = produto?.Descricao,
                     Observacao = "O NCM/SH informado no produto/serviço não tem 8 digitos"
                 });
             }

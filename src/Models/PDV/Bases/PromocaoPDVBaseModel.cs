@@ -327,14 +327,14 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Bases
             // time. The order of the entries is not guaranteed, though.
             foreach (var p in ProdutoUnidades.Where(p => p.NCMId.Trim().Length != 8).AsParallel())
             {
-                // Every unit's ProdutoId is expected to have a matching entry in Produtos, because
-                // its Descricao is read without a null check.
+                // A unit whose ProdutoId has no entry in Produtos is still recorded, with no
+                // Descricao.
                 var produto = Produtos.Where(p2 => p2.ProdutoId == p.ProdutoId).FirstOrDefault();
                 Validacao.Add(new ProdutoBaseValidacaoModel
                 {
                     TipoValidacao  = "NCM/SH incompleto",
                     Identificador = p.ProdutoId.ToString(),
-                    Descricao = produto.Descricao,
+                    Descricao = produto?.Descricao,
                     Observacao = "O NCM/SH informado no produto/serviço não tem 8 digitos"
                 });
             }
