@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net.Http;
 using WelleNix.Parceria.WApp.PDV.Interna.Enums;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Base;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
@@ -41,6 +42,24 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
             return new CargaSituacaoApiBaseModel { TipoPessoa = 2, CNPJ = cnpj, CargaId = cargaId, Situacao = (short)UtilitarioEnum.CargaSituacaoEnum.Concluido, PDV = new CargaPDVApiModel { PDVId = pdv, VersaoApp = "1.0" } };
         }
 
+        /// <summary>
+        /// Asserts that the call raises HttpRequestException while every route points at a path
+        /// the stand-in does not serve, which it answers with 404 and no body.
+        /// </summary>
+        private static void AssertErroHttpSemRota(Action chamada)
+        {
+            string endereco = Environment.GetEnvironmentVariable("PDV_ENDERECO_BASE");
+            Environment.SetEnvironmentVariable("PDV_ENDERECO_BASE", endereco + "ausente/");
+            try
+            {
+                Assert.Throws<HttpRequestException>(chamada);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PDV_ENDERECO_BASE", endereco);
+            }
+        }
+
         [Fact]
         public void Token_ObtidoRenovadoESenhaErradaRecusada()
         {
@@ -53,6 +72,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
                 Assert.NotEqual(token.JwtToken, renovado.JwtToken);
                 Assert.False(parceria.AtualizarToken(renovado.JwtToken, token.AtualizacaoToken).Sucesso);
                 Assert.False(parceria.ObterToken(GatewayFixture.Usuario, "errada").Sucesso);
+                AssertErroHttpSemRota(() => parceria.ObterToken(GatewayFixture.Usuario, GatewayFixture.Senha));
             }
         }
 
@@ -109,6 +129,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
                 Assert.Equal("Loja Centro", api.Consultar(token, 2, cnpj).Pessoa.Nome);
                 Assert.True(api.Excluir(token, model).Sucesso);
                 Assert.Null(api.Consultar(token, 2, cnpj));
+                AssertErroHttpSemRota(() => api.Adicionar(token, model));
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
@@ -150,6 +151,26 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Tests
             finally
             {
                 File.Delete(caminho);
+            }
+        }
+
+        [Fact]
+        public void ConversoresDeDecimal_EscrevemPontoEmQualquerCultura()
+        {
+            var cultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                foreach (var tipo in typeof(ProdutoParceria).Assembly.GetTypes().Where(t => typeof(JsonConverter).IsAssignableFrom(t) && !t.IsAbstract))
+                {
+                    var conversor = (JsonConverter)Activator.CreateInstance(tipo);
+                    Assert.True(JsonConvert.SerializeObject(new[] { 1234.5m }, conversor) == "[1234.50]", tipo.Name);
+                    (conversor as IDisposable)?.Dispose();
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = cultura;
             }
         }
 

@@ -50,9 +50,10 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Seguranca
                 var content = new StringContent(JsonConvert.SerializeObject(new { NomeUsuario = usuario, Senha = senha }));
                 content.Headers.ContentType = new MediaTypeHeaderValue(@"application/json");
 
-                // Blocks on the async call; the reply is parsed whatever its status code, so an
-                // error body becomes the token.
+                // Blocks on the async call; an error status is raised as HttpRequestException
+                // before the reply is parsed.
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Token), content).Result;
+                response.EnsureSuccessStatusCode();
                 token = ObterToken(response.Content.ReadAsStringAsync().Result);
                 response.Dispose();
             }
@@ -79,6 +80,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Seguranca
                 content.Headers.ContentType = new MediaTypeHeaderValue(@"application/json");
 
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Atualizar_Token), content).Result;
+                response.EnsureSuccessStatusCode();
                 token = ObterToken(response.Content.ReadAsStringAsync().Result);
                 response.Dispose();
             }

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Estoque.Cadastros;
@@ -40,7 +41,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
             // Emits a raw two-decimal number. For example, 1.234m becomes 1.23.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Estoque.Cadastros;
@@ -42,7 +43,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         {
             // Writes a raw, unquoted number with exactly two decimals. For example, 0.1m becomes
             // 0.10.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Fiscal.Cadastros;
@@ -47,11 +48,11 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Fiscal.Cadastros
         }
 
         /// <summary>
-        /// Example: 99.999 is written as the number 100.00. The current culture formats the number.
+        /// Example: 99.999 is written as the number 100.00. The invariant culture formats the number.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

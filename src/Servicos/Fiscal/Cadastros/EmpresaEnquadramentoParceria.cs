@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Fiscal.Cadastros;
@@ -42,7 +43,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Fiscal.Cadastros
         {
             // Writes the digits unquoted with exactly two decimals, rounding the value. For
             // example, 3.456m becomes 3.46 and 5m becomes 5.00.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Fiscal.Cadastros;
@@ -39,7 +40,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Fiscal.Cadastros
         {
             // Writes the value as raw digits with two decimals. For example, 0.005m is written as
             // 0.01 and 12m as 12.00.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -54,12 +55,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
 
         /// <summary>
         /// Writes the value as a raw token, so it is emitted as a JSON number, not a string. For
-        /// example, 12.5 becomes 12.50 and 3.456 becomes 3.46. The current culture formats the
+        /// example, 12.5 becomes 12.50 and 3.456 becomes 3.46. The invariant culture formats the
         /// number.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         /// <summary>
@@ -87,7 +88,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 var apiRetorno = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Identificacao_Adicionar), content).Result;
                 // The response body is read twice. Both reads return the same text, because the
                 // content is buffered after the first read.
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 content.Dispose();
                 apiRetorno.Dispose();
@@ -109,7 +110,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 HttpContent content = new StringContent(Arquivo);
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
                 var apiRetorno = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Identificacao_Alterar), content).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 content.Dispose();
                 apiRetorno.Dispose();
@@ -131,7 +132,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 HttpContent content = new StringContent(Arquivo);
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
                 var apiRetorno = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Identificacao_Excluir), content).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 content.Dispose();
                 apiRetorno.Dispose();
@@ -156,7 +157,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 // Format arguments fill placeholders 0 to 2 of the query address, in this order:
                 // person type, document, service type.
                 var apiRetorno = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Consulta, tipoPessoa, documentoPessoa, tipoServico))).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 // Convert.ToString turns a null Dados into an empty string, so absent and empty
                 // data both skip parsing.

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -54,11 +55,11 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
 
         /// <summary>
         /// Writes the value as a raw number token. For example, 7 becomes 7.00 and 0.005 becomes
-        /// 0.01. The current culture formats the number.
+        /// 0.01. The invariant culture formats the number.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         /// <summary>
@@ -85,7 +86,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 var apiRetorno = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Identificacao_Servico_Adicionar), content).Result;
                 // The body is read twice. The buffered content gives the same text both times:
                 // once to parse, once to keep raw.
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 content.Dispose();
                 apiRetorno.Dispose();
@@ -108,7 +109,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
                 // The request goes to the Alterar address named here.
                 var apiRetorno = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Identificacao_Servico_Alterar), content).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 content.Dispose();
                 apiRetorno.Dispose();
@@ -131,7 +132,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
                 // The request goes to the Excluir address named here.
                 var apiRetorno = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Identificacao_Servico_Excluir), content).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 content.Dispose();
                 apiRetorno.Dispose();
@@ -155,7 +156,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
             try
             {
                 var apiRetorno = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Servico_Consulta, tipoPessoa, documentoPessoa, tipoServico, identificacaoServicoId))).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 // Convert.ToString maps a null Dados to an empty string, so both absent and empty
                 // data leave the result null.
@@ -185,7 +186,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
             try
             {
                 var apiRetorno = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Identificacao_Servico_Consultas, tipoPessoa, documentoPessoa, tipoServico))).Result;
-                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(apiRetorno.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)apiRetorno.StatusCode, null, apiRetorno.StatusCode);
                 retorno.Arquivo = apiRetorno.Content.ReadAsStringAsync().Result;
                 if (!string.IsNullOrEmpty(Convert.ToString(retorno.Dados)))
                 {

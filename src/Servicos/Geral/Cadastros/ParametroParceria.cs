@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Base;
@@ -45,12 +46,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Geral.Cadastros
         }
 
         /// <summary>
-        /// Example: 1234.5 is written as the number 1234.50. The current culture formats the
-        /// number.
+        /// Example: 1234.5 is written as the number 1234.50. The invariant culture formats the
+        /// number, so the separator is always a dot.
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

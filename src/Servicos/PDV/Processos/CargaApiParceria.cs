@@ -3,6 +3,7 @@
 using Newtonsoft.Json;
 
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -61,9 +62,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
         /// </summary>
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            // The text comes from string.Format with the current culture. The decimal separator in
-            // the output therefore follows the culture of the running thread.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            // The text comes from string.Format with the invariant culture, so the decimal separator
+            // is a dot whatever the culture of the running thread.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
@@ -100,8 +101,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Carga_RX_Adicionar), body).Result;
 
                 // The response body is parsed whatever the HTTP status code, so error responses
-                // are also read as a RetornoApiModel envelope.
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                // are also read as a RetornoApiModel envelope. A body with no envelope, an empty
+                // one for instance, raises HttpRequestException with the status code.
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 // Reading the content a second time gives the same text because HttpClient buffers
                 // the response. The raw text is kept alongside the parsed result.
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
@@ -137,7 +139,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
 
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Carga_TX_Adicionar), body).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 body.Dispose();
@@ -170,7 +172,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
 
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Carga_RX_Alterar), body).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 body.Dispose();
@@ -202,7 +204,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
 
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Carga_TX_Alterar), body).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 body.Dispose();
@@ -234,7 +236,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
 
                 HttpResponseMessage response = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Carga_RX_Excluir), body).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 body.Dispose();
@@ -264,7 +266,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Disponivel_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal))).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 // Convert.ToString turns a null Dados into an empty string. A response without
@@ -301,7 +303,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Disponivel_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial))).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -334,7 +336,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Aplicada_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal))).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -366,7 +368,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Lista_Aplicada_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial))).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -399,7 +401,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX, tipoPessoa, documentoPessoa, cargaId))).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -433,7 +435,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_RX_Proxima, tipoPessoa, documentoPessoa, pdvId, categoria))).Result;
 
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
 
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -467,7 +469,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Disponivel_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal))).Result;
             
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
             
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -499,7 +501,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Disponivel_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial))).Result;
             
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
             
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -531,7 +533,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Aplicada_Periodo, tipoPessoa, documentoPessoa, pdvId, dataInicial, dataFinal))).Result;
             
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
             
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -563,7 +565,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Lista_Aplicada_Apartir, tipoPessoa, documentoPessoa, pdvId, dataInicial))).Result;
             
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
             
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -595,7 +597,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX, tipoPessoa, documentoPessoa, cargaId))).Result;
             
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
             
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))
@@ -627,7 +629,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Processos
             {
                 HttpResponseMessage response = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Carga_TX_Proxima, tipoPessoa, documentoPessoa, pdvId, categoria))).Result;
             
-                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result);
+                objRetornoModel = ObterRetornoApiJSON(response.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)response.StatusCode, null, response.StatusCode);
                 objRetornoModel.Arquivo = response.Content.ReadAsStringAsync().Result;
             
                 if (!string.IsNullOrEmpty(Convert.ToString(objRetornoModel.Dados)))

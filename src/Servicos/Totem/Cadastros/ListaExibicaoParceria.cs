@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Totem.Cadastros;
@@ -41,8 +42,8 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Totem.Cadastros
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
             // Writes a raw number with two decimals, e.g. 2m becomes 2.00. The decimal separator
-            // follows the current culture.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            // is a dot whatever the culture.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Totem.Cadastros;
@@ -40,9 +41,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Totem.Cadastros
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            // Decimals are emitted unquoted with two decimals, e.g. 0.5m becomes 0.50, using the
-            // current culture's separator.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            // Decimals are emitted unquoted with two decimals, e.g. 0.5m becomes 0.50, with a dot
+            // separator whatever the culture.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -40,9 +41,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            // Decimals go out as raw numbers with two decimals in the current culture, e.g. 7.5m
+            // Decimals go out as raw numbers with two decimals in the invariant culture, e.g. 7.5m
             // becomes 7.50.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
@@ -67,10 +68,10 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
                 // Blocking on Result wraps failures in an AggregateException.
                 HttpResponseMessage responseMessage = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Pessoa_Adicionar), httpContent).Result;
 
-                // The status code is not checked. Any body that parses as RetornoApiModel is
-                // returned. An empty body yields null, and the next line then throws
-                // NullReferenceException.
-                retorno = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result);
+                // Any body that parses as RetornoApiModel is returned, whatever the status code.
+                // A body with no envelope, an empty one for instance, raises HttpRequestException
+                // with the status code.
+                retorno = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)responseMessage.StatusCode, null, responseMessage.StatusCode);
                 // Reads the body a second time; this relies on the content already being buffered
                 // by PostAsync.
                 retorno.Arquivo = responseMessage.Content.ReadAsStringAsync().Result;
@@ -102,7 +103,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
                 // A change is sent as a POST with the full serialized model.
                 HttpResponseMessage responseMessage = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Pessoa_Alterar), httpContent).Result;
 
-                retorno = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)responseMessage.StatusCode, null, responseMessage.StatusCode);
                 retorno.Arquivo = responseMessage.Content.ReadAsStringAsync().Result;
 
                 httpContent.Dispose();
@@ -131,7 +132,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
                 // Removal is a POST with the model body, not an HTTP DELETE.
                 HttpResponseMessage responseMessage = httpClient.PostAsync(new Uri(EnderecoConstante.Endereco_Pessoa_Excluir), httpContent).Result;
 
-                retorno = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result);
+                retorno = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)responseMessage.StatusCode, null, responseMessage.StatusCode);
                 retorno.Arquivo = responseMessage.Content.ReadAsStringAsync().Result;
 
                 httpContent.Dispose();
@@ -158,7 +159,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
                 // The document is inserted without URL encoding.
                 HttpResponseMessage responseMessage = httpClient.GetAsync(new Uri(string.Format(EnderecoConstante.Endereco_Pessoa_Consulta, tipoPessoa, documentoPessoa))).Result;
 
-                retornoAPI = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result);
+                retornoAPI = ObterRetornoApiJSON(responseMessage.Content.ReadAsStringAsync().Result) ?? throw new HttpRequestException("Resposta sem envelope: " + (int)responseMessage.StatusCode, null, responseMessage.StatusCode);
                 retornoAPI.Arquivo = responseMessage.Content.ReadAsStringAsync().Result;
 
                 // Convert.ToString of a null Dados gives an empty string, so a missing payload

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Interfaces.Utilitario.Cadastros;
@@ -40,9 +41,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            // Raw, unquoted output with two decimals, e.g. 1.005m becomes 1.01 under the culture's
-            // rounding and separator.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            // Raw, unquoted output with two decimals, e.g. 1.005m becomes 1.01 with a dot separator
+            // whatever the culture.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -23,9 +24,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Consultas
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
             // The string is written raw, so it lands as an unquoted number. With two fixed
-            // decimals, 3.456m becomes 3.46. The format follows the current culture, so a comma
-            // decimal separator would give invalid JSON.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            // decimals, 3.456m becomes 3.46. The invariant culture keeps the separator a dot,
+            // whatever the machine's culture.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Utilitario.Consultas;
@@ -24,8 +25,8 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Consultas
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
             // Writes the value as a raw, unquoted number with two decimals, e.g. 10m becomes
-            // 10.00. The separator comes from the current culture.
-            writer.WriteRawValue(string.Format("{0:0.00}", value));
+            // 10.00. The separator is always a dot.
+            writer.WriteRawValue(string.Format(CultureInfo.InvariantCulture, "{0:0.00}", value));
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
