@@ -41,8 +41,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Seguranca
         {
             TokenModel token = null;
 
-            // DefaultRequestHeaders is shared by every request on this client, so each call
-            // appends one more Accept entry.
+            // DefaultRequestHeaders is shared by every request on this client, so the Accept list
+            // is cleared before its one entry is added.
+            httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
             try
@@ -72,6 +73,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Seguranca
         {
             TokenModel token = null;
 
+            httpClient.DefaultRequestHeaders.Accept.Clear();
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
             try
