@@ -7,6 +7,7 @@ using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 {
@@ -16,7 +17,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         {
             // A tipoDestino of 1 selects the remote folder. Any other value falls back to the
             // local folder.
-            string destinoPadraoFilizola = tipoDestino == 1 ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
+            string destinoPadraoFilizola = tipoDestino == (int)EnumTipoDestino.Remoto ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
 
             StreamWriter arquivoFilizolaNutricional = null;
             // Each file is opened with append set to false, so every export overwrites the

@@ -5,6 +5,7 @@ using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
 using System.Text.RegularExpressions;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
@@ -35,7 +36,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
             // A tipoDestino of 1 selects the remote folder, and any other value selects the local
             // folder.
-            string destinoPasta = (tipoDestino == 1) ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
+            string destinoPasta = (tipoDestino == (int)EnumTipoDestino.Remoto) ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
 
             // The second StreamWriter argument is false, so each export replaces the file's
             // contents instead of appending to it. Encoding.Default follows the runtime and the

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Runtime.Serialization;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
+using EnumTipoBalanca = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaTipoEnum;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 {
@@ -69,16 +71,16 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         public void ExportarBalancaLocal()
         {
             // Throws if BalancaEmpresas is null; an empty list exports nothing.
-            foreach (var empresa in this.BalancaEmpresas.Where(p => p.TipoDestino == 0 || p.TipoDestino == 2))
+            foreach (var empresa in this.BalancaEmpresas.Where(p => p.TipoDestino == (short)EnumTipoDestino.Local || p.TipoDestino == (short)EnumTipoDestino.LocalRemoto))
             {
                 // TipoBalanca 0 uses the Filizola format, 1 to 3 share the Toledo MGV model 1
                 // format, and 4 uses model 2. Any other value exports nothing, with no error.
-                if (empresa.TipoBalanca == 0)
-                    ExportaBalancaFilizola(empresa, 0);
-                else if (empresa.TipoBalanca == 1 || empresa.TipoBalanca == 2 || empresa.TipoBalanca == 3)
-                    ExportaBalancaToledoMGVModelo1(empresa, 0);
-                else if (empresa.TipoBalanca == 4)
-                    ExportaBalancaToledoMGVModelo2(empresa, 0);
+                if (empresa.TipoBalanca == (short)EnumTipoBalanca.Filizola)
+                    ExportaBalancaFilizola(empresa, (int)EnumTipoDestino.Local);
+                else if (empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV4 || empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV5 || empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV6)
+                    ExportaBalancaToledoMGVModelo1(empresa, (int)EnumTipoDestino.Local);
+                else if (empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV7)
+                    ExportaBalancaToledoMGVModelo2(empresa, (int)EnumTipoDestino.Local);
             }
         }
 
@@ -89,14 +91,14 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         /// </summary>
         public void ExportarBalancaRemoto()
         {
-            foreach (var empresa in this.BalancaEmpresas.Where(p => p.TipoDestino == 1 || p.TipoDestino == 2))
+            foreach (var empresa in this.BalancaEmpresas.Where(p => p.TipoDestino == (short)EnumTipoDestino.Remoto || p.TipoDestino == (short)EnumTipoDestino.LocalRemoto))
             {
-                if (empresa.TipoBalanca == 0)
-                    ExportaBalancaFilizola(empresa, 1);
-                else if (empresa.TipoBalanca == 1 || empresa.TipoBalanca == 2 || empresa.TipoBalanca == 3)
-                    ExportaBalancaToledoMGVModelo1(empresa, 1);
-                else if (empresa.TipoBalanca == 4)
-                    ExportaBalancaToledoMGVModelo2(empresa, 1);
+                if (empresa.TipoBalanca == (short)EnumTipoBalanca.Filizola)
+                    ExportaBalancaFilizola(empresa, (int)EnumTipoDestino.Remoto);
+                else if (empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV4 || empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV5 || empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV6)
+                    ExportaBalancaToledoMGVModelo1(empresa, (int)EnumTipoDestino.Remoto);
+                else if (empresa.TipoBalanca == (short)EnumTipoBalanca.ToledoMGV7)
+                    ExportaBalancaToledoMGVModelo2(empresa, (int)EnumTipoDestino.Remoto);
             }
         }
         #endregion
