@@ -7,6 +7,8 @@ using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumRecomendacaoDiariaOpcao = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.RecomendacaoDiariaOpcaoIdEnum;
+using EnumTabelaNutricionalOpcao = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.TabelaNutricionalOpcaoTabelaNutricionalOpcaoIdEnum;
 using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
@@ -273,19 +275,19 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                     // option id. The pairs are 0↔0, 1↔1, 2↔6, 3↔7, 4↔8, 5↔9, 7↔11,
                                     // 8↔12, 9↔13 and 10↔14, in that fixed order. Recommendation 6
                                     // and table options 2 to 5 and 10 are never read.
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 0))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Caloria))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria))
                                         {
                                             decimal valorRecomendacao;
                                             // Both values are stored as text and parsed with the
                                             // current culture. An unparsable value, or one that is
                                             // not above zero, writes "00000" and "0000" so later
                                             // pairs keep their positions.
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 0).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Caloria).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 0).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -334,15 +336,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                     // stripped, so the last digit is tenths. Example: 12.34 gives
                                     // "12.3", then "123", then "00123". The percentage is computed
                                     // from the unrounded amount.
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 1))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Carboidrato))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 1))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 1).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Carboidrato).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 1).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -382,15 +384,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 2))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Proteina))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 2).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Proteina).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 6).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -427,15 +429,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 3))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTotal))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 7))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 3).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTotal).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 7).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -472,15 +474,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 4))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraSaturada))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 8))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 4).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraSaturada).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 8).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -517,15 +519,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 5))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTrans))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 5).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTrans).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -562,15 +564,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 7))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.FibraAlimentar))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 11))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 7).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.FibraAlimentar).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 11).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -607,15 +609,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 8))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Calcio))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 12))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Calcio))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 8).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Calcio).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 12).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Calcio).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -652,15 +654,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 9))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Ferro))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 13))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Ferro))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 9).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Ferro).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 13).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Ferro).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -697,15 +699,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                         arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 10))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Sodio))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 14))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 10).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Sodio).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 14).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {

@@ -5,6 +5,7 @@ using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumTabelaNutricionalOpcao = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.TabelaNutricionalOpcaoTabelaNutricionalOpcaoIdEnum;
 using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
 using System.Text.RegularExpressions;
 
@@ -428,9 +429,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // of the field's width. For this option, "n0" rounds the value to a
                             // whole number. For example, 120.6 becomes "121", which is written as
                             // "0121".
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 0).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -451,9 +452,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 1))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 1).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -482,9 +483,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // In this first set, after options 0 and 1, come options 6, 7, 8, 9
                             // and 11, each in 3 digits, and then option 14 in 5 digits. Options 2,
                             // 3, 4 and 5 are not included in this set.
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 6).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -505,56 +506,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 7))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 7).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 8))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 8).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -576,9 +530,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 11))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 11).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -599,9 +553,56 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 14))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 14).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -645,9 +646,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // each. It then repeats options 6, 7, 8, 9 and 11 in 3 digits each,
                             // and option 14 in 5 digits, using the same zero rules as the first
                             // set.
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 0).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -669,9 +670,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 1))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 1).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -692,9 +693,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 2))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucaresTotal))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 2).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucaresTotal).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -716,9 +717,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             }
 
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 3))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucarAdicionado))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 3).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucarAdicionado).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -740,9 +741,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             }
 
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 6).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -763,56 +764,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 7))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 7).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 8))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 8).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -834,9 +788,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 11))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 11).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -857,9 +811,56 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 14))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 14).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -884,9 +885,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // value with no padding. A value that is not a single digit changes
                             // the length of the record and moves every field after it. Text that
                             // does not parse, or a missing option, is written as "0".
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 17))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorAcucarAdicionado))
                             {
-                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 17).FirstOrDefault().Valor, out short valor))
+                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorAcucarAdicionado).FirstOrDefault().Valor, out short valor))
                                 {
                                     line += valor.ToString();
                                 }
@@ -900,9 +901,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += 0.ToString();
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 16))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorGorduraSaturada))
                             {
-                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 16).FirstOrDefault().Valor, out short valor))
+                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorGorduraSaturada).FirstOrDefault().Valor, out short valor))
                                 {
                                     line += valor.ToString();
                                 }
@@ -916,9 +917,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += 0.ToString();
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 15))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorSodio))
                             {
-                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 15).FirstOrDefault().Valor, out short valor))
+                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorSodio).FirstOrDefault().Valor, out short valor))
                                 {
                                     line += valor.ToString();
                                 }
@@ -937,9 +938,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                             // Options 4 and 5 are written last, in 5 digits each as tenths. For
                             // example, 12.3 becomes "00123".
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 4))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Lactose))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 4).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Lactose).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -961,9 +962,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 5))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Galactose))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 5).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Galactose).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
