@@ -247,15 +247,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                     if (!string.IsNullOrEmpty(produtoPerecivel.Conservar.Replace(System.Environment.NewLine, string.Empty).Trim()) && produtoPerecivel.TemperaturaMinima != null && produtoPerecivel.TemperaturaMaxima != null)
                     {
-                        string line2 = string.Empty;
+                        string conservacaoLine = string.Empty;
 
                         // The record starts with the same 6-digit product code that was written in
                         // the product record, which is what links the two.
-                        line2 += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                        conservacaoLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
                         // A fixed 100-character title field, padded with spaces and then cut to
                         // exactly 100 characters.
-                        line2 += Convert.ToString(BalancaConstante.Descricao_Informacoes_Conservacao + string.Empty.AddSpace(100)).Substring(0, 100);
+                        conservacaoLine += Convert.ToString(BalancaConstante.Descricao_Informacoes_Conservacao + string.Empty.AddSpace(100)).Substring(0, 100);
 
                         if (!string.IsNullOrEmpty(produtoPerecivel.Conservar.Trim()))
                         {
@@ -263,22 +263,22 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // formatted text is padded and then cut with Left(56), so longer text
                             // is truncated. An empty slot is written as 56 spaces, which keeps the
                             // following slots in their positions.
-                            line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Manter, produtoPerecivel.Conservar.Trim()) + string.Empty.AddSpace(56)).Left(56);
+                            conservacaoLine += (string.Format(BalancaConstante.Descricao_Informacoes_Manter, produtoPerecivel.Conservar.Trim()) + string.Empty.AddSpace(56)).Left(56);
                         }
                         else
                         {
-                            line2 += string.Empty.AddSpace(56);
+                            conservacaoLine += string.Empty.AddSpace(56);
                         }
 
                         // The temperature line is filled unless both temperatures are zero, so a
                         // frozen product's negative range is written too.
                         if (produtoPerecivel.TemperaturaMinima != 0 || produtoPerecivel.TemperaturaMaxima != 0)
                         {
-                            line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoPerecivel.TemperaturaMinima.ToString(), produtoPerecivel.TemperaturaMaxima.ToString()) + string.Empty.AddSpace(56)).Left(56);
+                            conservacaoLine += (string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoPerecivel.TemperaturaMinima.ToString(), produtoPerecivel.TemperaturaMaxima.ToString()) + string.Empty.AddSpace(56)).Left(56);
                         }
                         else
                         {
-                            line2 += string.Empty.AddSpace(56);
+                            conservacaoLine += string.Empty.AddSpace(56);
                         }
 
                         // The third text slot uses the product's company detail. It is filled only
@@ -291,21 +291,21 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                             if (!string.IsNullOrEmpty(produtoEmpresaDetalhe.RegistroTipo))
                             {
-                                line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Registro, produtoEmpresaDetalhe.RegistroTipo, produtoEmpresaDetalhe.RegistroNumero) + string.Empty.AddSpace(56)).Left(56);
+                                conservacaoLine += (string.Format(BalancaConstante.Descricao_Informacoes_Registro, produtoEmpresaDetalhe.RegistroTipo, produtoEmpresaDetalhe.RegistroNumero) + string.Empty.AddSpace(56)).Left(56);
                             }
                             else
                             {
-                                line2 += string.Empty.AddSpace(56);
+                                conservacaoLine += string.Empty.AddSpace(56);
                             }
                         }
                         else
                         {
-                            line2 += string.Empty.AddSpace(56);
+                            conservacaoLine += string.Empty.AddSpace(56);
                         }
 
-                        if (!string.IsNullOrEmpty(line2.Trim()))
+                        if (!string.IsNullOrEmpty(conservacaoLine.Trim()))
                         {
-                            conservacaoStreamWriter.WriteLine(line2);
+                            conservacaoStreamWriter.WriteLine(conservacaoLine);
                         }
                     }
                 }
