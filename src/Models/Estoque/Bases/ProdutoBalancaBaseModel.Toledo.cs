@@ -319,22 +319,22 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                     if (itemProduto.Fabricante.Trim() != string.Empty || !string.IsNullOrEmpty(produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty)))
                     {
-                        string line3 = string.Empty;
+                        string informacoesLine = string.Empty;
 
                         // The record is keyed by the product code. This matches the code written
                         // into the product record at the extra-information field.
-                        line3 += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                        informacoesLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
                         // A fixed 100-character title field, built the same way as the storage
                         // title.
-                        line3 += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
+                        informacoesLine += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
 
                         // The manufacturer text and the ingredients are appended directly after
                         // each other, with no separator and no fixed width. This makes the record
                         // variable in length from this point onward.
                         if (itemProduto.Fabricante.Trim() != string.Empty)
                         {
-                            line3 += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
+                            informacoesLine += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
                         }
 
                         if (!string.IsNullOrEmpty(produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty)))
@@ -346,40 +346,40 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // breaks.
                             if (produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty).Length > 900)
                             {
-                                line3 += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty).Left(840);
+                                informacoesLine += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty).Left(840);
                             }
                             else
                             {
-                                line3 += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty);
+                                informacoesLine += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty);
                             }
                         }
 
-                        if (!string.IsNullOrEmpty(line3.Trim()))
+                        if (!string.IsNullOrEmpty(informacoesLine.Trim()))
                         {
                             // Tabs, carriage returns and line feeds are removed from the whole
                             // record before it is written. Any of them left inside the text would
                             // split the record across lines in the file. Line breaks were removed
                             // earlier only in the form of Environment.NewLine, so this step also
                             // catches lone "\r" or "\n" characters and tabs.
-                            informacoesStreamWriter.WriteLine(Regex.Replace(line3, @"\t|\n|\r", ""));
+                            informacoesStreamWriter.WriteLine(Regex.Replace(informacoesLine, @"\t|\n|\r", ""));
                         }
                     }
                 }
                 else if (itemProduto.Fabricante.Trim() != string.Empty)
                 {
-                    string line3 = string.Empty;
+                    string informacoesLine = string.Empty;
 
-                    line3 += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                    informacoesLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
-                    line3 += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
+                    informacoesLine += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
 
-                    line3 += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
+                    informacoesLine += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
 
                     // The same removal of tabs and line breaks is applied here, so this record
                     // also stays on a single line.
-                    if (!string.IsNullOrEmpty(line3.Trim()))
+                    if (!string.IsNullOrEmpty(informacoesLine.Trim()))
                     {
-                        informacoesStreamWriter.WriteLine(Regex.Replace(line3, @"\t|\n|\r", ""));
+                        informacoesStreamWriter.WriteLine(Regex.Replace(informacoesLine, @"\t|\n|\r", ""));
                     }
                 }
             }
