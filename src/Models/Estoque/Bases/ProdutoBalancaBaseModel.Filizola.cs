@@ -263,13 +263,13 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 List<RecomendacaoNutricionalDiariaOpcaoModel> recomendacaoNutricionalDiariaOpcoes = RecomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaId == tabelaNutricional.RecomendacaoDiariaId).ToList();
                                 if (recomendacaoNutricionalDiariaOpcoes.Count > 0)
                                 {
-                                    string arquivoFilizolaTabelaNutricional = string.Empty;
+                                    string tabelaNutricionalArquivoTabelaNutricional = string.Empty;
                                     // The nutrition line is the 6-digit id, a 35-character portion
                                     // text, and then ten pairs, each a 5-digit amount and a
                                     // 4-digit daily percentage. Every line is therefore 6 + 35 +
                                     // 10 × 9 = 131 characters.
-                                    arquivoFilizolaTabelaNutricional += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
-                                    arquivoFilizolaTabelaNutricional += (tabelaNutricionalBalanca.FilizolaPorcao + string.Empty.AddSpace(35)).Left(35);
+                                    tabelaNutricionalArquivoTabelaNutricional += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                                    tabelaNutricionalArquivoTabelaNutricional += (tabelaNutricionalBalanca.FilizolaPorcao + string.Empty.AddSpace(35)).Left(35);
 
                                     // Each pair matches a recommendation option id to a table
                                     // option id. The pairs are 0↔0, 1↔1, 2↔6, 3↔7, 4↔8, 5↔9, 7↔11,
@@ -295,41 +295,41 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                         // with no decimal digit. Math.Round on decimal
                                                         // rounds halves to even, so 2.5 gives 2. Example:
                                                         // 96.4 gives "00096".
-                                                        arquivoFilizolaTabelaNutricional += Math.Round(valorTabelaNutricional,0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round(valorTabelaNutricional,0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
                                                         // The percentage is the amount over the
                                                         // recommendation times 100, rounded. Example: 96
                                                         // over 2000 gives 4.8, which rounds to 5 and is
                                                         // written "0005".
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     // The remaining amounts keep one decimal with the separator
@@ -351,37 +351,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                         // "n1" adds a group separator at 1000 and above, and
                                                         // stripping it keeps only the digits. Example:
                                                         // 1234.5 gives "12345".
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Proteina))
@@ -396,37 +396,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTotal))
@@ -441,37 +441,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraSaturada))
@@ -486,37 +486,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTrans))
@@ -531,37 +531,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.FibraAlimentar))
@@ -576,37 +576,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Calcio))
@@ -621,37 +621,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Ferro))
@@ -666,37 +666,37 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Sodio))
@@ -711,42 +711,42 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     // The line is written only after all ten pairs have been
                                     // appended, so it is never partial.
-                                    arquivoFilizolaNutricional.WriteLine(arquivoFilizolaTabelaNutricional);
+                                    arquivoFilizolaNutricional.WriteLine(tabelaNutricionalArquivoTabelaNutricional);
                                 }
                             }
                         }
