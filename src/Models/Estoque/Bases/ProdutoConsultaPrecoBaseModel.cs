@@ -76,11 +76,11 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
             }
         }
 
-        private void ExportaConsultaPrecoGertec(ConsultaPrecoEmpresaModel ConsultaPrecoEmpresaModel, int tipoDestino)
+        private void ExportaConsultaPrecoGertec(ConsultaPrecoEmpresaModel consultaPrecoEmpresaModel, int tipoDestino)
         {
             // The file is overwritten on each export (append is false) and written with the
             // platform default encoding, so accented descriptions depend on that code page.
-            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Gertec_Arquivo)), false, System.Text.Encoding.Default);
+            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? consultaPrecoEmpresaModel.DestinoRemotoPasta : consultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Gertec_Arquivo)), false, System.Text.Encoding.Default);
 
             var linha = string.Empty;
 
@@ -124,9 +124,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
             arquivo.Close();
         }
 
-        private void ExportaConsultaPrecoSweda(ConsultaPrecoEmpresaModel ConsultaPrecoEmpresaModel, int tipoDestino)
+        private void ExportaConsultaPrecoSweda(ConsultaPrecoEmpresaModel consultaPrecoEmpresaModel, int tipoDestino)
         {
-            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Sweda_Arquivo)), false, System.Text.Encoding.Default);
+            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? consultaPrecoEmpresaModel.DestinoRemotoPasta : consultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Sweda_Arquivo)), false, System.Text.Encoding.Default);
 
             var linha = string.Empty;
 
@@ -170,9 +170,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
             arquivo.Close();
         }
 
-        private void ExportaConsultaPrecoElgin(ConsultaPrecoEmpresaModel ConsultaPrecoEmpresaModel, int tipoDestino)
+        private void ExportaConsultaPrecoElgin(ConsultaPrecoEmpresaModel consultaPrecoEmpresaModel, int tipoDestino)
         {
-            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? ConsultaPrecoEmpresaModel.DestinoRemotoPasta : ConsultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Elgin_Arquivo)), false, System.Text.Encoding.Default);
+            using var arquivo = new System.IO.StreamWriter((System.IO.Path.Combine((tipoDestino == Convert.ToInt32(EnumTipoDestino.Remoto) ? consultaPrecoEmpresaModel.DestinoRemotoPasta : consultaPrecoEmpresaModel.DestinoLocalPasta), ConsultaPrecoConstante.Elgin_Arquivo)), false, System.Text.Encoding.Default);
 
             var linha = string.Empty;
 
