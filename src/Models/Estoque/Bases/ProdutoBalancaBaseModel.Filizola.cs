@@ -60,14 +60,14 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 // Padding with 40 spaces before cutting at 22 gives a field of exactly 22
                 // characters. A short name is space-filled and a long one is truncated.
                 // DescricaoReduzida must not be null.
-                produtoArquivoProduto += (Convert.ToString(itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(40)).Substring(0, 22));
+                produtoArquivoProduto += (itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(40)).Substring(0, 22);
                 if (ProdutoUnidadePrecos.Any(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()))
                 {
                     // The price is formatted with two decimals and both "." and "," are stripped,
                     // so the result is the same under either culture's separators. Example: 12.5
                     // gives "12.50", then "1250", then "0001250". 1234.5 gives "1,234.50" or
                     // "1.234,50", and both become "123450".
-                    produtoArquivoProduto += decimal.Parse(ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco.ToString()).ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(7);
+                    produtoArquivoProduto += ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco.ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(7);
                 }
                 else
                 {

@@ -136,7 +136,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                     // "12.50", then "1250", then "001250". As another example, 1234.5 becomes
                     // "1,234.50", then "123450". Only the first price found for this product and
                     // unit is used.
-                    line += decimal.Parse((this.ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco).ToString()).ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(6);
+                    line += this.ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco.ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(6);
                 }
                 else
                 {
@@ -160,7 +160,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 // The short description is padded with 50 spaces before the first 50 characters
                 // are taken. This means Substring never runs past the end, and the field is always
                 // 50 characters wide.
-                line += Convert.ToString(itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(50)).Substring(0, 50);
+                line += (itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(50)).Substring(0, 50);
 
                 if (this.ProdutoPereciveis.Any(p => p.ProdutoId == itemProduto.ProdutoId))
                 {
@@ -255,7 +255,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                         // A fixed 100-character title field, padded with spaces and then cut to
                         // exactly 100 characters.
-                        conservacaoLine += Convert.ToString(BalancaConstante.Descricao_Informacoes_Conservacao + string.Empty.AddSpace(100)).Substring(0, 100);
+                        conservacaoLine += (BalancaConstante.Descricao_Informacoes_Conservacao + string.Empty.AddSpace(100)).Substring(0, 100);
 
                         if (!string.IsNullOrEmpty(produtoPerecivel.Conservar.Trim()))
                         {
@@ -327,7 +327,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                         // A fixed 100-character title field, built the same way as the storage
                         // title.
-                        informacoesLine += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
+                        informacoesLine += (BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
 
                         // The manufacturer text and the ingredients are appended directly after
                         // each other, with no separator and no fixed width. This makes the record
@@ -371,7 +371,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                     informacoesLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
-                    informacoesLine += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
+                    informacoesLine += (BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
 
                     informacoesLine += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
 
