@@ -83,7 +83,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                     // The description is padded with 40 spaces before it is cut to 40 characters.
                     // A short description is therefore filled out and a long one is truncated, so
                     // the field width is always 40.
-                    line += ((itemDepartamento.Descricao.Trim()).Trim() + string.Empty.AddSpace(40)).Left(40);
+                    line += (itemDepartamento.Descricao.Trim() + string.Empty.AddSpace(40)).Left(40);
                     line += (0).ToString();
 
                     setorStreamWriter.WriteLine(line);
