@@ -5,6 +5,8 @@ using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumTabelaNutricionalOpcao = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.TabelaNutricionalOpcaoTabelaNutricionalOpcaoIdEnum;
+using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
 using System.Text.RegularExpressions;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
@@ -35,7 +37,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
             // A tipoDestino of 1 selects the remote folder, and any other value selects the local
             // folder.
-            string destinoPasta = (tipoDestino == 1) ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
+            string destinoPasta = (tipoDestino == (int)EnumTipoDestino.Remoto) ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
 
             // The second StreamWriter argument is false, so each export replaces the file's
             // contents instead of appending to it. Encoding.Default follows the runtime and the
@@ -81,7 +83,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                     // The description is padded with 40 spaces before it is cut to 40 characters.
                     // A short description is therefore filled out and a long one is truncated, so
                     // the field width is always 40.
-                    line += ((itemDepartamento.Descricao.Trim()).Trim() + string.Empty.AddSpace(40)).Left(40);
+                    line += (itemDepartamento.Descricao.Trim() + string.Empty.AddSpace(40)).Left(40);
                     line += (0).ToString();
 
                     setorStreamWriter.WriteLine(line);
@@ -134,7 +136,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                     // "12.50", then "1250", then "001250". As another example, 1234.5 becomes
                     // "1,234.50", then "123450". Only the first price found for this product and
                     // unit is used.
-                    line += decimal.Parse((this.ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco).ToString()).ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(6);
+                    line += this.ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco.ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(6);
                 }
                 else
                 {
@@ -158,7 +160,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 // The short description is padded with 50 spaces before the first 50 characters
                 // are taken. This means Substring never runs past the end, and the field is always
                 // 50 characters wide.
-                line += Convert.ToString(itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(50)).Substring(0, 50);
+                line += (itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(50)).Substring(0, 50);
 
                 if (this.ProdutoPereciveis.Any(p => p.ProdutoId == itemProduto.ProdutoId))
                 {
@@ -245,15 +247,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                     if (!string.IsNullOrEmpty(produtoPerecivel.Conservar.Replace(System.Environment.NewLine, string.Empty).Trim()) && produtoPerecivel.TemperaturaMinima != null && produtoPerecivel.TemperaturaMaxima != null)
                     {
-                        string line2 = string.Empty;
+                        string conservacaoLine = string.Empty;
 
                         // The record starts with the same 6-digit product code that was written in
                         // the product record, which is what links the two.
-                        line2 += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                        conservacaoLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
                         // A fixed 100-character title field, padded with spaces and then cut to
                         // exactly 100 characters.
-                        line2 += Convert.ToString(BalancaConstante.Descricao_Informacoes_Conservacao + string.Empty.AddSpace(100)).Substring(0, 100);
+                        conservacaoLine += (BalancaConstante.Descricao_Informacoes_Conservacao + string.Empty.AddSpace(100)).Substring(0, 100);
 
                         if (!string.IsNullOrEmpty(produtoPerecivel.Conservar.Trim()))
                         {
@@ -261,22 +263,22 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // formatted text is padded and then cut with Left(56), so longer text
                             // is truncated. An empty slot is written as 56 spaces, which keeps the
                             // following slots in their positions.
-                            line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Manter, produtoPerecivel.Conservar.Trim()) + string.Empty.AddSpace(56)).Left(56);
+                            conservacaoLine += (string.Format(BalancaConstante.Descricao_Informacoes_Manter, produtoPerecivel.Conservar.Trim()) + string.Empty.AddSpace(56)).Left(56);
                         }
                         else
                         {
-                            line2 += string.Empty.AddSpace(56);
+                            conservacaoLine += string.Empty.AddSpace(56);
                         }
 
                         // The temperature line is filled unless both temperatures are zero, so a
                         // frozen product's negative range is written too.
                         if (produtoPerecivel.TemperaturaMinima != 0 || produtoPerecivel.TemperaturaMaxima != 0)
                         {
-                            line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoPerecivel.TemperaturaMinima.ToString(), produtoPerecivel.TemperaturaMaxima.ToString()) + string.Empty.AddSpace(56)).Left(56);
+                            conservacaoLine += (string.Format(BalancaConstante.Descricao_Informacoes_Conservar, produtoPerecivel.TemperaturaMinima.ToString(), produtoPerecivel.TemperaturaMaxima.ToString()) + string.Empty.AddSpace(56)).Left(56);
                         }
                         else
                         {
-                            line2 += string.Empty.AddSpace(56);
+                            conservacaoLine += string.Empty.AddSpace(56);
                         }
 
                         // The third text slot uses the product's company detail. It is filled only
@@ -289,21 +291,21 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                             if (!string.IsNullOrEmpty(produtoEmpresaDetalhe.RegistroTipo))
                             {
-                                line2 += (string.Format(BalancaConstante.Descricao_Informacoes_Registro, produtoEmpresaDetalhe.RegistroTipo, produtoEmpresaDetalhe.RegistroNumero) + string.Empty.AddSpace(56)).Left(56);
+                                conservacaoLine += (string.Format(BalancaConstante.Descricao_Informacoes_Registro, produtoEmpresaDetalhe.RegistroTipo, produtoEmpresaDetalhe.RegistroNumero) + string.Empty.AddSpace(56)).Left(56);
                             }
                             else
                             {
-                                line2 += string.Empty.AddSpace(56);
+                                conservacaoLine += string.Empty.AddSpace(56);
                             }
                         }
                         else
                         {
-                            line2 += string.Empty.AddSpace(56);
+                            conservacaoLine += string.Empty.AddSpace(56);
                         }
 
-                        if (!string.IsNullOrEmpty(line2.Trim()))
+                        if (!string.IsNullOrEmpty(conservacaoLine.Trim()))
                         {
-                            conservacaoStreamWriter.WriteLine(line2);
+                            conservacaoStreamWriter.WriteLine(conservacaoLine);
                         }
                     }
                 }
@@ -317,22 +319,22 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                     if (itemProduto.Fabricante.Trim() != string.Empty || !string.IsNullOrEmpty(produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty)))
                     {
-                        string line3 = string.Empty;
+                        string informacoesLine = string.Empty;
 
                         // The record is keyed by the product code. This matches the code written
                         // into the product record at the extra-information field.
-                        line3 += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                        informacoesLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
                         // A fixed 100-character title field, built the same way as the storage
                         // title.
-                        line3 += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
+                        informacoesLine += (BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
 
                         // The manufacturer text and the ingredients are appended directly after
                         // each other, with no separator and no fixed width. This makes the record
                         // variable in length from this point onward.
                         if (itemProduto.Fabricante.Trim() != string.Empty)
                         {
-                            line3 += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
+                            informacoesLine += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
                         }
 
                         if (!string.IsNullOrEmpty(produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty)))
@@ -344,40 +346,40 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // breaks.
                             if (produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty).Length > 900)
                             {
-                                line3 += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty).Left(840);
+                                informacoesLine += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty).Left(840);
                             }
                             else
                             {
-                                line3 += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty);
+                                informacoesLine += produtoPerecivel.Ingredientes.Trim().Replace(System.Environment.NewLine, string.Empty);
                             }
                         }
 
-                        if (!string.IsNullOrEmpty(line3.Trim()))
+                        if (!string.IsNullOrEmpty(informacoesLine.Trim()))
                         {
                             // Tabs, carriage returns and line feeds are removed from the whole
                             // record before it is written. Any of them left inside the text would
                             // split the record across lines in the file. Line breaks were removed
                             // earlier only in the form of Environment.NewLine, so this step also
                             // catches lone "\r" or "\n" characters and tabs.
-                            informacoesStreamWriter.WriteLine(Regex.Replace(line3, @"\t|\n|\r", ""));
+                            informacoesStreamWriter.WriteLine(Regex.Replace(informacoesLine, @"\t|\n|\r", ""));
                         }
                     }
                 }
                 else if (itemProduto.Fabricante.Trim() != string.Empty)
                 {
-                    string line3 = string.Empty;
+                    string informacoesLine = string.Empty;
 
-                    line3 += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                    informacoesLine += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
 
-                    line3 += Convert.ToString(BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
+                    informacoesLine += (BalancaConstante.Descricao_Informacoes_Adicionais + string.Empty.AddSpace(100)).Substring(0, 100);
 
-                    line3 += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
+                    informacoesLine += itemProduto.Fabricante.Trim().Replace(System.Environment.NewLine, string.Empty);
 
                     // The same removal of tabs and line breaks is applied here, so this record
                     // also stays on a single line.
-                    if (!string.IsNullOrEmpty(line3.Trim()))
+                    if (!string.IsNullOrEmpty(informacoesLine.Trim()))
                     {
-                        informacoesStreamWriter.WriteLine(Regex.Replace(line3, @"\t|\n|\r", ""));
+                        informacoesStreamWriter.WriteLine(Regex.Replace(informacoesLine, @"\t|\n|\r", ""));
                     }
                 }
             }
@@ -427,9 +429,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // of the field's width. For this option, "n0" rounds the value to a
                             // whole number. For example, 120.6 becomes "121", which is written as
                             // "0121".
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 0).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -450,9 +452,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 1))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 1).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -481,9 +483,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // In this first set, after options 0 and 1, come options 6, 7, 8, 9
                             // and 11, each in 3 digits, and then option 14 in 5 digits. Options 2,
                             // 3, 4 and 5 are not included in this set.
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 6).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -504,56 +506,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 7))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 7).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 8))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 8).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -575,9 +530,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 11))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 11).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -598,9 +553,56 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 14))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 14).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -644,9 +646,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // each. It then repeats options 6, 7, 8, 9 and 11 in 3 digits each,
                             // and option 14 in 5 digits, using the same zero rules as the first
                             // set.
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 0).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -668,9 +670,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 1))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 1).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -691,9 +693,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 2))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucaresTotal))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 2).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucaresTotal).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -715,9 +717,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             }
 
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 3))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucarAdicionado))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 3).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AcucarAdicionado).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -739,9 +741,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             }
 
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 6).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -762,56 +764,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 7))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 7).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 8))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 8).FirstOrDefault().Valor, out decimal valor) == true)
-                                {
-                                    if (valor > 0)
-                                    {
-                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                    else
-                                    {
-                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                    }
-                                }
-                                else
-                                {
-                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                                }
-                            }
-                            else
-                            {
-                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
-                            }
-
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
-                            {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -833,9 +788,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 11))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 11).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -856,9 +811,56 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 14))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 14).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar).FirstOrDefault().Valor, out decimal valor) == true)
+                                {
+                                    if (valor > 0)
+                                    {
+                                        line += valor.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                    else
+                                    {
+                                        line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                    }
+                                }
+                                else
+                                {
+                                    line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                                }
+                            }
+                            else
+                            {
+                                line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(3);
+                            }
+
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio))
+                            {
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -883,9 +885,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                             // value with no padding. A value that is not a single digit changes
                             // the length of the record and moves every field after it. Text that
                             // does not parse, or a missing option, is written as "0".
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 17))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorAcucarAdicionado))
                             {
-                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 17).FirstOrDefault().Valor, out short valor))
+                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorAcucarAdicionado).FirstOrDefault().Valor, out short valor))
                                 {
                                     line += valor.ToString();
                                 }
@@ -899,9 +901,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += 0.ToString();
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 16))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorGorduraSaturada))
                             {
-                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 16).FirstOrDefault().Valor, out short valor))
+                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorGorduraSaturada).FirstOrDefault().Valor, out short valor))
                                 {
                                     line += valor.ToString();
                                 }
@@ -915,9 +917,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += 0.ToString();
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 15))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorSodio))
                             {
-                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 15).FirstOrDefault().Valor, out short valor))
+                                if (short.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.AltoTeorSodio).FirstOrDefault().Valor, out short valor))
                                 {
                                     line += valor.ToString();
                                 }
@@ -936,9 +938,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 
                             // Options 4 and 5 are written last, in 5 digits each as tenths. For
                             // example, 12.3 becomes "00123".
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 4))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Lactose))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 4).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Lactose).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {
@@ -960,9 +962,9 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 line += Convert.ToString(0).Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
                             }
 
-                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 5))
+                            if (itemTabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Galactose))
                             {
-                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 5).FirstOrDefault().Valor, out decimal valor) == true)
+                                if (decimal.TryParse(itemTabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Galactose).FirstOrDefault().Valor, out decimal valor) == true)
                                 {
                                     if (valor > 0)
                                     {

@@ -7,6 +7,9 @@ using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.PDV.Interna.Constantes;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Cadastros;
 using WelleNix.Parceria.WApp.PDV.Interna.Models.Geral.Cadastros;
+using EnumRecomendacaoDiariaOpcao = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.RecomendacaoDiariaOpcaoIdEnum;
+using EnumTabelaNutricionalOpcao = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.TabelaNutricionalOpcaoTabelaNutricionalOpcaoIdEnum;
+using EnumTipoDestino = WelleNix.Parceria.WApp.PDV.Interna.Enums.BalancaEnum.BalancaDestinoTipoEnum;
 
 namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
 {
@@ -16,7 +19,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
         {
             // A tipoDestino of 1 selects the remote folder. Any other value falls back to the
             // local folder.
-            string destinoPadraoFilizola = tipoDestino == 1 ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
+            string destinoPadraoFilizola = tipoDestino == (int)EnumTipoDestino.Remoto ? balancaEmpresaModel.DestinoRemotoPasta : balancaEmpresaModel.DestinoLocalPasta;
 
             StreamWriter arquivoFilizolaNutricional = null;
             // Each file is opened with append set to false, so every export overwrites the
@@ -57,14 +60,14 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                 // Padding with 40 spaces before cutting at 22 gives a field of exactly 22
                 // characters. A short name is space-filled and a long one is truncated.
                 // DescricaoReduzida must not be null.
-                produtoArquivoProduto += (Convert.ToString(itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(40)).Substring(0, 22));
+                produtoArquivoProduto += (itemProduto.DescricaoReduzida.Trim() + string.Empty.AddSpace(40)).Substring(0, 22);
                 if (ProdutoUnidadePrecos.Any(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()))
                 {
                     // The price is formatted with two decimals and both "." and "," are stripped,
                     // so the result is the same under either culture's separators. Example: 12.5
                     // gives "12.50", then "1250", then "0001250". 1234.5 gives "1,234.50" or
                     // "1.234,50", and both become "123450".
-                    produtoArquivoProduto += decimal.Parse(ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco.ToString()).ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(7);
+                    produtoArquivoProduto += ProdutoUnidadePrecos.Where(p => p.ProdutoId == itemProduto.ProdutoId && p.UnidadeId.Trim() == itemProduto.UnidadeId.Trim()).FirstOrDefault().Preco.ToString("n2").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(7);
                 }
                 else
                 {
@@ -260,31 +263,31 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                 List<RecomendacaoNutricionalDiariaOpcaoModel> recomendacaoNutricionalDiariaOpcoes = RecomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaId == tabelaNutricional.RecomendacaoDiariaId).ToList();
                                 if (recomendacaoNutricionalDiariaOpcoes.Count > 0)
                                 {
-                                    string arquivoFilizolaTabelaNutricional = string.Empty;
+                                    string tabelaNutricionalArquivoTabelaNutricional = string.Empty;
                                     // The nutrition line is the 6-digit id, a 35-character portion
                                     // text, and then ten pairs, each a 5-digit amount and a
                                     // 4-digit daily percentage. Every line is therefore 6 + 35 +
                                     // 10 × 9 = 131 characters.
-                                    arquivoFilizolaTabelaNutricional += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
-                                    arquivoFilizolaTabelaNutricional += (tabelaNutricionalBalanca.FilizolaPorcao + string.Empty.AddSpace(35)).Left(35);
+                                    tabelaNutricionalArquivoTabelaNutricional += itemProduto.ProdutoId.ToString().Trim().AddZerosLeft(6);
+                                    tabelaNutricionalArquivoTabelaNutricional += (tabelaNutricionalBalanca.FilizolaPorcao + string.Empty.AddSpace(35)).Left(35);
 
                                     // Each pair matches a recommendation option id to a table
                                     // option id. The pairs are 0↔0, 1↔1, 2↔6, 3↔7, 4↔8, 5↔9, 7↔11,
                                     // 8↔12, 9↔13 and 10↔14, in that fixed order. Recommendation 6
                                     // and table options 2 to 5 and 10 are never read.
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 0))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Caloria))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 0))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria))
                                         {
                                             decimal valorRecomendacao;
                                             // Both values are stored as text and parsed with the
                                             // current culture. An unparsable value, or one that is
                                             // not above zero, writes "00000" and "0000" so later
                                             // pairs keep their positions.
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 0).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Caloria).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 0).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Caloria).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
@@ -292,458 +295,458 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.Estoque.Bases
                                                         // with no decimal digit. Math.Round on decimal
                                                         // rounds halves to even, so 2.5 gives 2. Example:
                                                         // 96.4 gives "00096".
-                                                        arquivoFilizolaTabelaNutricional += Math.Round(valorTabelaNutricional,0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round(valorTabelaNutricional,0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
                                                         // The percentage is the amount over the
                                                         // recommendation times 100, rounded. Example: 96
                                                         // over 2000 gives 4.8, which rounds to 5 and is
                                                         // written "0005".
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     // The remaining amounts keep one decimal with the separator
                                     // stripped, so the last digit is tenths. Example: 12.34 gives
                                     // "12.3", then "123", then "00123". The percentage is computed
                                     // from the unrounded amount.
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 1))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Carboidrato))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 1))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 1).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Carboidrato).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 1).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Carboidrato).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
                                                         // "n1" adds a group separator at 1000 and above, and
                                                         // stripping it keeps only the digits. Example:
                                                         // 1234.5 gives "12345".
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 2))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Proteina))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 6))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 2).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Proteina).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 6).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Proteina).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 3))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTotal))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 7))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 3).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTotal).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 7).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTotal).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 4))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraSaturada))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 8))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 4).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraSaturada).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 8).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraSaturada).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 5))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTrans))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 9))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 5).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.GorduraTrans).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 9).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.GorduraTrans).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 7))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.FibraAlimentar))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 11))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 7).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.FibraAlimentar).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 11).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.FibraAlimentar).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 8))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Calcio))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 12))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Calcio))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 8).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Calcio).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 12).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Calcio).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 9))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Ferro))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 13))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Ferro))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 9).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Ferro).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 13).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Ferro).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
-                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == 10))
+                                    if (recomendacaoNutricionalDiariaOpcoes.Any(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Sodio))
                                     {
-                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == 14))
+                                        if (tabelaNutricionalOpcoes.Any(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio))
                                         {
                                             decimal valorRecomendacao;
-                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == 10).FirstOrDefault().Valor, out valorRecomendacao))
+                                            if (decimal.TryParse(recomendacaoNutricionalDiariaOpcoes.Where(p => p.RecomendacaoDiariaOpcaoId == (int)EnumRecomendacaoDiariaOpcao.Sodio).FirstOrDefault().Valor, out valorRecomendacao))
                                             {
                                                 decimal valorTabelaNutricional;
-                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == 14).FirstOrDefault().Valor, out valorTabelaNutricional))
+                                                if (decimal.TryParse(tabelaNutricionalOpcoes.Where(p => p.TabelaNutricionalOpcaoId == (int)EnumTabelaNutricionalOpcao.Sodio).FirstOrDefault().Valor, out valorTabelaNutricional))
                                                 {
                                                     if (valorRecomendacao > 0 && valorTabelaNutricional > 0)
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += valorTabelaNutricional.ToString("n1").Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += Math.Round((valorTabelaNutricional / valorRecomendacao) * 100, 0).ToString().Replace(".", string.Empty).Replace(",", string.Empty).AddZerosLeft(4);
                                                     }
                                                     else
                                                     {
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                    arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                    tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                                 }
                                             }
                                             else
                                             {
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                                arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                                tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                             }
                                         }
                                         else
                                         {
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                            arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                            tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                         }
                                     }
                                     else
                                     {
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(5);
-                                        arquivoFilizolaTabelaNutricional += 0.ToString().AddZerosLeft(4);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(5);
+                                        tabelaNutricionalArquivoTabelaNutricional += 0.ToString().AddZerosLeft(4);
                                     }
 
                                     // The line is written only after all ten pairs have been
                                     // appended, so it is never partial.
-                                    arquivoFilizolaNutricional.WriteLine(arquivoFilizolaTabelaNutricional);
+                                    arquivoFilizolaNutricional.WriteLine(tabelaNutricionalArquivoTabelaNutricional);
                                 }
                             }
                         }
