@@ -325,15 +325,15 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Models.PDV.Bases
             // passes. NCMId must not be null, because Trim would throw. A foreach over a parallel
             // query runs its body on the calling thread, so the adds below never run at the same
             // time. The order of the entries is not guaranteed, though.
-            foreach (var p in ProdutoUnidades.Where(p => p.NCMId.Trim().Length != 8).AsParallel())
+            foreach (var item in ProdutoUnidades.Where(p => p.NCMId.Trim().Length != 8).AsParallel())
             {
                 // A unit whose ProdutoId has no entry in Produtos is still recorded, with no
                 // Descricao.
-                var produto = Produtos.Where(p2 => p2.ProdutoId == p.ProdutoId).FirstOrDefault();
+                var produto = Produtos.Where(p => p.ProdutoId == item.ProdutoId).FirstOrDefault();
                 Validacao.Add(new ProdutoBaseValidacaoModel
                 {
                     TipoValidacao  = "NCM/SH incompleto",
-                    Identificador = p.ProdutoId.ToString(),
+                    Identificador = item.ProdutoId.ToString(),
                     Descricao = produto?.Descricao,
                     Observacao = "O NCM/SH informado no produto/serviço não tem 8 digitos"
                 });
