@@ -104,8 +104,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         /// </summary>
         public ProdutoBalancaParceria ObterJSON(string json)
         {
-            var produtoBalanca = JsonConvert.DeserializeObject<ProdutoBalancaParceria>(json);
-            return produtoBalanca;
+            return JsonConvert.DeserializeObject<ProdutoBalancaParceria>(json);
         }
 
         public void Dispose()

@@ -108,8 +108,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         /// </summary>
         public ProdutoComercialParceria ObterJSON(string json)
         {
-            var produtoComercial = JsonConvert.DeserializeObject<ProdutoComercialParceria>(json);
-            return produtoComercial;
+            return JsonConvert.DeserializeObject<ProdutoComercialParceria>(json);
         }
 
         public void Dispose()

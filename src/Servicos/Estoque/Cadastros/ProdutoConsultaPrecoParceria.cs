@@ -105,8 +105,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         /// </summary>
         public ProdutoConsultaPrecoParceria ObterJSON(string json)
         {
-            var produtoConsultaPreco = JsonConvert.DeserializeObject<ProdutoConsultaPrecoParceria>(json);
-            return produtoConsultaPreco;
+            return JsonConvert.DeserializeObject<ProdutoConsultaPrecoParceria>(json);
         }
 
         public void Dispose()

@@ -106,8 +106,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         /// </summary>
         public ProdutoFiscalParceria ObterJSON(string json)
         {
-            var produtoFiscal = JsonConvert.DeserializeObject<ProdutoFiscalParceria>(json);
-            return produtoFiscal;
+            return JsonConvert.DeserializeObject<ProdutoFiscalParceria>(json);
         }
 
         public void Dispose()

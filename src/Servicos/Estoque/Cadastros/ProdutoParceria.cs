@@ -106,8 +106,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Estoque.Cadastros
         /// </summary>
         public ProdutoParceria ObterJSON(string json)
         {
-            var produtoBalanca = JsonConvert.DeserializeObject<ProdutoParceria>(json);
-            return produtoBalanca;
+            return JsonConvert.DeserializeObject<ProdutoParceria>(json);
         }
 
         public void Dispose()

@@ -115,8 +115,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Fiscal.Cadastros
         /// </summary>
         public EmpresaEnquadramentoParceria ObterJSON(string json)
         {
-            var produtoBalanca = JsonConvert.DeserializeObject<EmpresaEnquadramentoParceria>(json);
-            return produtoBalanca;
+            return JsonConvert.DeserializeObject<EmpresaEnquadramentoParceria>(json);
         }
 
         public void Dispose()

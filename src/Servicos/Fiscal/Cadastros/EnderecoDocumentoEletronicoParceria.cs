@@ -105,8 +105,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Fiscal.Cadastros
         /// </summary>
         public EnderecoDocumentoEletronicoParceria ObterJSON(string json)
         {
-            var produtoBalanca = JsonConvert.DeserializeObject<EnderecoDocumentoEletronicoParceria>(json);
-            return produtoBalanca;
+            return JsonConvert.DeserializeObject<EnderecoDocumentoEletronicoParceria>(json);
         }
 
         public void Dispose()

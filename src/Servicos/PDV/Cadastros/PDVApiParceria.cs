@@ -200,14 +200,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Cadastros
 
         public PDVApiBaseModel ObterJSON(string json)
         {
-            PDVApiBaseModel result = JsonConvert.DeserializeObject<PDVApiBaseModel>(json);
-            return result;
+            return JsonConvert.DeserializeObject<PDVApiBaseModel>(json);
         }
 
         public RetornoApiModel ObterRetornoApiJSON(string json)
         {
-            RetornoApiModel result = JsonConvert.DeserializeObject<RetornoApiModel>(json);
-            return result;
+            return JsonConvert.DeserializeObject<RetornoApiModel>(json);
         }
 
         /// <summary>

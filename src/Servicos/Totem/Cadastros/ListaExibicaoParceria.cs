@@ -108,8 +108,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Totem.Cadastros
         public ListaExibicaoParceria ObterJSON(string json)
         {
             // Deserializing creates a separate instance. A "null" input returns null.
-            ListaExibicaoParceria result = JsonConvert.DeserializeObject<ListaExibicaoParceria>(json);
-            return result;
+            return JsonConvert.DeserializeObject<ListaExibicaoParceria>(json);
         }
 
         public void Dispose() { }

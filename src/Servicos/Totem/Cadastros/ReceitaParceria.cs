@@ -107,8 +107,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Totem.Cadastros
         public ReceitaParceria ObterJSON(string json)
         {
             // A new envelope is returned. Malformed JSON throws JsonReaderException.
-            ReceitaParceria result = JsonConvert.DeserializeObject<ReceitaParceria>(json);
-            return result;
+            return JsonConvert.DeserializeObject<ReceitaParceria>(json);
         }
 
         public void Dispose() { }

@@ -106,8 +106,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Totem.Cadastros
         public SugestaoParceria ObterJSON(string json)
         {
             // Yields a new instance, or null for a "null" input.
-            SugestaoParceria result = JsonConvert.DeserializeObject<SugestaoParceria>(json);
-            return result;
+            return JsonConvert.DeserializeObject<SugestaoParceria>(json);
         }
 
         public void Dispose() { }

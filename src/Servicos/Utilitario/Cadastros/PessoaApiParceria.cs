@@ -200,14 +200,12 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
 
         public PessoaApiBaseModel ObterJSON(string json)
         {
-            PessoaApiBaseModel result = JsonConvert.DeserializeObject<PessoaApiBaseModel>(json);
-            return result;
+            return JsonConvert.DeserializeObject<PessoaApiBaseModel>(json);
         }
 
         public RetornoApiModel ObterRetornoApiJSON(string json)
         {
-            RetornoApiModel result = JsonConvert.DeserializeObject<RetornoApiModel>(json);
-            return result;
+            return JsonConvert.DeserializeObject<RetornoApiModel>(json);
         }
 
         /// <summary>

@@ -107,8 +107,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Cadastros
         public PessoaParceria ObterJSON(string json)
         {
             // This returns a new instance. The current one is left unchanged.
-            PessoaParceria result = JsonConvert.DeserializeObject<PessoaParceria>(json);
-            return result;
+            return JsonConvert.DeserializeObject<PessoaParceria>(json);
         }
 
         public void Dispose() { }

@@ -61,8 +61,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Consultas
         {
             // A "null" JSON input yields a null result. Malformed input throws a
             // JsonReaderException.
-            Models.Utilitario.Consultas.ListaPessoaConsultaApiBaseModel result = JsonConvert.DeserializeObject<Models.Utilitario.Consultas.ListaPessoaConsultaApiBaseModel>(json);
-            return result;
+            return JsonConvert.DeserializeObject<Models.Utilitario.Consultas.ListaPessoaConsultaApiBaseModel>(json);
         }
 
         public void Dispose() { }

@@ -60,8 +60,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.Utilitario.Consultas
         public PessoaConsultaApiBaseModel ObterJSON(string json)
         {
             // A literal "null" gives back null, and malformed JSON throws.
-            PessoaConsultaApiBaseModel result = JsonConvert.DeserializeObject<PessoaConsultaApiBaseModel>(json);
-            return result;
+            return JsonConvert.DeserializeObject<PessoaConsultaApiBaseModel>(json);
         }
 
         public void Dispose() { }
