@@ -153,7 +153,7 @@ namespace WelleNix.Parceria.WApp.PDV.Interna.Servicos.PDV.Cadastros
         ///     "Não", "Nao", "False", "n", "NAO", "nao", "NÃO", "não", 0, 00</param>
         /// <param name="pacoteModel">Modelo do pacote de Cadastro de PDV a ser
         /// convertido para JSON</param>
-        /// <returns>String com o modelo convertido de finalizadora do Backoffice</returns>
+        /// <returns>String com o modelo convertido de PDV do Backoffice</returns>
         public string GerarJSON(
             string appSigla,
             string appNome,
